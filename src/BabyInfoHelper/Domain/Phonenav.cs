@@ -1,0 +1,11 @@
+namespace BabyInfoHelper.Domain
+{
+    /// <summary>
+    /// A page module of mods; only status and export are mapped.
+    /// </summary>
+    public class Phonenav
+    {
+        public string status { get; set; }
+        public bool export { get; set; }
+    }
+}
