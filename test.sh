@@ -12,6 +12,7 @@ if [ -n "$need" ]; then
   apt-get update -q >/dev/null && DEBIAN_FRONTEND=noninteractive apt-get install -y -q $need >/dev/null || exit 1
 fi
 export MONO_IOMAP=all
+eval "$(bash stubs/start.sh)"
 out=$(mktemp)
 xvfb-run -a dotnet test tests/zalvazo.Tests 2>&1 | tee "$out"
 status=${PIPESTATUS[0]}
@@ -19,5 +20,6 @@ line=$(grep -E "(Passed|Failed)! +- Failed: " "$out" | tail -n 1)
 passed=$(echo "$line" | sed -nE 's/.*Passed: +([0-9]+).*/\1/p')
 failed=$(echo "$line" | sed -nE 's/.*Failed: +([0-9]+).*/\1/p')
 rm -f "$out"
+bash stubs/start.sh stop
 echo "${passed:-0} passed, ${failed:-1} failed"
 [ "$status" -eq 0 ] && [ -n "$line" ]

@@ -4,6 +4,9 @@ using Microsoft.Win32;
 using zalvazo.services;
 using zalvazo.UtilsHelper;
 
+// The program keeps its signed-in user in statics, so tests run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace zalvazo.Tests
 {
     /// <summary>

@@ -75,15 +75,15 @@ namespace zalvazo.services
 
                         if (ranking <= 8)
                         {
-                            order.rankInfo = "第" + indexof + "页，第一屏";
+                            order.rankInfo = "第" + i + "页，第一屏";
                         }
                         else if (ranking >= 8 && ranking <= 36)
                         {
-                            order.rankInfo = "第" + indexof + "页，页中";
+                            order.rankInfo = "第" + i + "页，页中";
                         }
                         else
                         {
-                            order.rankInfo = "第" + indexof + "页，页尾";
+                            order.rankInfo = "第" + i + "页，页尾";
                         }
                         order.rankDate = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                         babyOrders.Add(order);
@@ -373,14 +373,14 @@ namespace zalvazo.services
                                     foreach (SearchKey s in existBabyDetail.searchKeys)
                                     {
                                         SearchKey m = s;
-                                        Thread_ZhuaQuTaobaoPaiMingDataByPhone(m, true);
+                                        Thread_ZhuaQuTaobaoPaiMingData(m, true);
                                         System.Threading.Thread.Sleep(500);
                                     }
                                     foreach (SearchKey s in existBabyDetail.searchMobileKeys)
                                     {
                                         SearchKey m = s;
                                         Progress1++;
-                                        Thread_ZhuaQuTaobaoPaiMingData(m, true);
+                                        Thread_ZhuaQuTaobaoPaiMingDataByPhone(m, true);
                                         System.Threading.Thread.Sleep(500);
                                         Progress = ((Double)Progress1 / (Double)KeyCount).ToString("P");
 
