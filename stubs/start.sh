@@ -30,8 +30,8 @@ if [ ! -f "$exe" ] || [ -n "$(find "$here/server" -name '*.cs' -newer "$exe")" ]
   dotnet build "$here/server/StubServer.csproj" >"$run/build.log" 2>&1 || { echo "echo 'stand-in: build failed, see $run/build.log' >&2"; exit 1; }
 fi
 if ! { [ -f "$run/pid" ] && kill -0 "$(cat "$run/pid")" 2>/dev/null; }; then
-  nohup mono "$exe" "$port" "$here/catalogue.json" "$certs/server.pfx" >"$run/server.log" 2>&1 &
+  nohup mono "$exe" "$port" "$here/catalogue.json" "$certs/server.pfx" "$run" >"$run/server.log" 2>&1 &
   echo $! > "$run/pid"
   for _ in $(seq 50); do grep -q listening "$run/server.log" 2>/dev/null && break; sleep 0.2; done
 fi
-echo "export http_proxy=http://127.0.0.1:$port https_proxy=http://127.0.0.1:$port no_proxy="
+echo "export http_proxy=http://127.0.0.1:$port https_proxy=http://127.0.0.1:$port no_proxy= PATH=$here/bin:\$PATH"

@@ -42,20 +42,25 @@ namespace StubServer
     {
         private readonly TcpListener listener;
         private readonly X509Certificate2 certificate;
-        public readonly Marketplace Market;
+        private readonly Marketplace market;
+        private readonly AccountStore accounts;
+        private readonly Storage storage;
 
-        public ProxyServer(int port, string cataloguePath, string pfxPath)
+        /// <summary>dataFolder keeps the accounts (accounts.json) and the stored files (storage/).</summary>
+        public ProxyServer(int port, string cataloguePath, string pfxPath, string dataFolder)
         {
             listener = new TcpListener(IPAddress.Loopback, port);
             certificate = new X509Certificate2(pfxPath, "stub");
-            Market = new Marketplace(cataloguePath);
+            market = new Marketplace(cataloguePath);
+            accounts = new AccountStore(Path.Combine(dataFolder, "accounts.json"));
+            storage = new Storage(Path.Combine(dataFolder, "storage"));
         }
 
         public int Port { get { return ((IPEndPoint)listener.LocalEndpoint).Port; } }
 
         public static void Main(string[] args)
         {
-            ProxyServer server = new ProxyServer(int.Parse(args[0]), args[1], args[2]);
+            ProxyServer server = new ProxyServer(int.Parse(args[0]), args[1], args[2], args[3]);
             server.Start();
             Console.WriteLine("stand-in listening on 127.0.0.1:" + server.Port);
             Thread.Sleep(Timeout.Infinite);
@@ -106,7 +111,7 @@ namespace StubServer
         {
             try
             {
-                return Market.Handle(request) ?? StubResponse.Text("no such host here: " + request.Host, "text/plain", 404);
+                return market.Handle(request) ?? accounts.Handle(request) ?? storage.Handle(request) ?? StubResponse.Text("no such host here: " + request.Host, "text/plain", 404);
             }
             catch (Exception ex)
             {

@@ -769,5 +769,15 @@ namespace zalvazo.Properties
 				return ((global::System.Drawing.Bitmap)(obj));
 			}
 		}
+
+		/// <summary>
+		///   查找类似 (位图) 的 System.Drawing.Bitmap 类型的本地化资源。
+		/// </summary>
+		public static global::System.Drawing.Bitmap 升级按钮65x21 {
+			get {
+				object obj = ResourceManager.GetObject("升级按钮65x21", resourceCulture);
+				return ((global::System.Drawing.Bitmap)(obj));
+			}
+		}
 	}
 }

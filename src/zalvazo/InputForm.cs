@@ -1,0 +1,21 @@
+using System;
+using System.Windows.Forms;
+
+namespace zalvazo
+{
+    /// <summary>
+    /// 输入一行文字后提交的对话框（添加宝贝、添加关键词）。
+    /// </summary>
+    public partial class InputForm : Form
+    {
+        public InputForm()
+        {
+            InitializeComponent();
+        }
+
+        protected virtual void btnSubmit_ImageButtonClick(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.OK;
+        }
+    }
+}
