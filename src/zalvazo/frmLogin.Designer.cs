@@ -29,6 +29,8 @@ namespace zalvazo
             this.linkSwitch.Size = new System.Drawing.Size(90, 20);
             this.linkSwitch.Text = "注册账号";
             this.linkSwitch.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkSwitch_LinkClicked);
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(468, 374);
             this.Controls.Add(this.linkSwitch);

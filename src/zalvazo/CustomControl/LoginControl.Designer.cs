@@ -67,6 +67,8 @@ namespace zalvazo.CustomControl
             this.labHint.Size = new System.Drawing.Size(350, 24);
             this.labHint.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labHint.Visible = false;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
             this.Controls.Add(this.label1);
             this.Controls.Add(this.label2);
