@@ -43,7 +43,7 @@ namespace zalvazo
             this.MinimizeBox = false;
             this.Name = "InputForm";
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
                         this.ResumeLayout(false);
             this.PerformLayout();
         }

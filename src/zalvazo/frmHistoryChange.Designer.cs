@@ -58,7 +58,7 @@ namespace zalvazo
             this.MinimizeBox = false;
             this.Name = "frmHistoryChange";
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "排名历史变化";
             this.ResumeLayout(false);
         }

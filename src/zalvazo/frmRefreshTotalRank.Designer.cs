@@ -63,7 +63,7 @@ namespace zalvazo
             this.MinimizeBox = false;
             this.Name = "frmRefreshTotalRank";
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "正在刷新全部排名";
             this.ResumeLayout(false);
         }

@@ -45,7 +45,7 @@ namespace zalvazo
             this.MinimizeBox = false;
             this.Name = "frmTotalSetting";
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "全局设置";
             this.ResumeLayout(false);
         }
