@@ -11,6 +11,15 @@ namespace zalvazo
         public InputForm()
         {
             InitializeComponent();
+            txtInput.KeyDown += txtInput_KeyDown;
+        }
+
+        private void txtInput_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+            {
+                btnSubmit_ImageButtonClick(sender, e);
+            }
         }
 
         protected virtual void btnSubmit_ImageButtonClick(object sender, EventArgs e)
