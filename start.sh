@@ -18,6 +18,9 @@ if [ ! -f "$exe" ] || [ -n "$(find src stubs/lib zalvazo.csproj -newer "$exe" -t
 fi
 eval "$(bash stubs/start.sh)"
 export MONO_IOMAP=all
+# The program is written for a Chinese Windows: its culture formats "100.00%" and dates as it expects.
+export LANG=zh_CN.UTF-8
+unset LC_ALL
 # The program finds the user's data folder under the registry's "Personal" shell folder.
 documents=${ZALVAZO_DOCUMENTS:-$HOME/Documents}
 mkdir -p "$documents"

@@ -12,6 +12,10 @@ if [ -n "$need" ]; then
   apt-get update -q >/dev/null && DEBIAN_FRONTEND=noninteractive apt-get install -y -q $need >/dev/null || exit 1
 fi
 export MONO_IOMAP=all
+# The program is written for a Chinese Windows: its culture formats "100.00%" and dates as it expects.
+export LANG=zh_CN.UTF-8
+unset LC_ALL
+export DOTNET_CLI_UI_LANGUAGE=en VSLANG=1033
 eval "$(bash stubs/start.sh)"
 out=$(mktemp)
 xvfb-run -a dotnet test tests/zalvazo.Tests 2>&1 | tee "$out"

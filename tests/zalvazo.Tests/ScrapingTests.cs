@@ -137,7 +137,7 @@ namespace zalvazo.Tests
                 Assert.Equal(detail.searchKeys[0].babyOrders[0].rankString, detail.searchKeys[0].babyOrders[1].rankString);
                 Assert.Equal(detail.searchMobileKeys[0].babyOrders[0].rankInfo, detail.searchMobileKeys[0].babyOrders[1].rankInfo);
             }
-            Assert.Equal("100.00%", services.Progress.Replace(" ", ""));
+            Assert.Equal("100.00%", services.Progress);
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -16,6 +17,10 @@ namespace zalvazo.Tests
     /// </summary>
     static class Ui
     {
+        /// <summary>The title and text of each tray balloon seen while pumping.</summary>
+        public static readonly List<string> Balloons = new List<string>();
+        static readonly HashSet<Form> balloonsSeen = new HashSet<Form>();
+
         /// <summary>Pumps messages until done() holds; false after the timeout.</summary>
         public static bool Pump(Func<bool> done, int timeoutMs = 30000)
         {
@@ -24,9 +29,38 @@ namespace zalvazo.Tests
             {
                 if (watch.ElapsedMilliseconds > timeoutMs) return false;
                 Application.DoEvents();
+                WatchBalloons();
                 Thread.Sleep(20);
             }
             return true;
+        }
+
+        static void WatchBalloons()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (form.GetType().Name == "BalloonWindow" && balloonsSeen.Add(form))
+                {
+                    Balloons.Add(Get<string>(form, "title") + "|" + Get<string>(form, "text"));
+                }
+            }
+        }
+
+        /// <summary>The checkout this test runs from.</summary>
+        public static string Repository
+        {
+            get
+            {
+                string dir = AppDomain.CurrentDomain.BaseDirectory;
+                while (!File.Exists(Path.Combine(dir, "zalvazo.csproj"))) dir = Path.GetDirectoryName(dir.TrimEnd('/'));
+                return dir;
+            }
+        }
+
+        /// <summary>Gives an account a keyword allowance through the account stand-in, in process.</summary>
+        public static void Grant(string userName, int maxNum, DateTime endDate)
+        {
+            StubServer.AccountStore.Grant(Path.Combine(Repository, "stubs", ".run", "accounts.json"), userName, maxNum, endDate);
         }
 
         /// <summary>
@@ -91,14 +125,17 @@ namespace zalvazo.Tests
         }
 
         /// <summary>Registers a new account with the account stand-in and signs it in.</summary>
-        public static frmprirolinMain SignIn(out frmLogin login, string password = "secret1")
+        public static frmprirolinMain SignIn(out frmLogin login, int allowance = 0, string password = "secret1")
         {
             string name = "u" + Guid.NewGuid().ToString("N").Substring(0, 10);
             UserFolder.Use(name);
             login = new frmLogin();
             Assert.Null(login.Register(name, name + "@example.com", password));
+            if (allowance > 0) Grant(name, allowance, DateTime.Now.AddDays(30));
             Assert.Null(login.SignIn(name, password, false));
             Assert.Equal(1, login.ListFrmMain.Count);
+            // The one-off search a second after sign-in would rank alongside the test; its own test starts it.
+            Get<System.Windows.Forms.Timer>(login.ListFrmMain[0], "timer5").Stop();
             return login.ListFrmMain[0];
         }
 
