@@ -22,14 +22,14 @@ namespace zalvazo
             this.alertConentPanel1.Name = "alertConentPanel1";
             this.btnOK.ImageClick = global::zalvazo.Properties.Resources.知道了点击按钮80x30;
             this.btnOK.ImageMove = global::zalvazo.Properties.Resources.知道了悬停按钮80x30;
-            this.btnOK.Location = new System.Drawing.Point(260, 336);
+            this.btnOK.Location = new System.Drawing.Point(270, 336);
             this.btnOK.MyButtonText = "知道了";
             this.btnOK.Name = "btnOK";
             this.btnOK.NormalImage = global::zalvazo.Properties.Resources.知道了按钮80x30;
             this.btnOK.Size = new System.Drawing.Size(80, 30);
             this.btnOK.ImageButtonClick += new e.控件.MyButtons.BtnClickHandle(this.btnOK_ImageButtonClick);
             this.BackColor = System.Drawing.Color.White;
-            this.ClientSize = new System.Drawing.Size(600, 376);
+            this.ClientSize = new System.Drawing.Size(620, 376);
             this.Controls.Add(this.alertConentPanel1);
             this.Controls.Add(this.btnOK);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;

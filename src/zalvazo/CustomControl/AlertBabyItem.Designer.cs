@@ -37,16 +37,16 @@ namespace zalvazo.CustomControl
             this.Controls.Add(this.labType);
             this.labOldRank.Location = new System.Drawing.Point(372, 19);
             this.labOldRank.Name = "labOldRank";
-            this.labOldRank.Size = new System.Drawing.Size(78, 22);
+            this.labOldRank.Size = new System.Drawing.Size(110, 22);
             this.Controls.Add(this.labOldRank);
-            this.label2.Location = new System.Drawing.Point(450, 19);
+            this.label2.Location = new System.Drawing.Point(484, 19);
             this.label2.Name = "label2";
             this.label2.Size = new System.Drawing.Size(18, 22);
             this.label2.Text = "→";
             this.Controls.Add(this.label2);
-            this.labNewRank.Location = new System.Drawing.Point(468, 19);
+            this.labNewRank.Location = new System.Drawing.Point(502, 19);
             this.labNewRank.Name = "labNewRank";
-            this.labNewRank.Size = new System.Drawing.Size(78, 22);
+            this.labNewRank.Size = new System.Drawing.Size(110, 22);
             this.Controls.Add(this.labNewRank);
             this.labTime.Location = new System.Drawing.Point(60, 38);
             this.labTime.Name = "labTime";
@@ -54,7 +54,7 @@ namespace zalvazo.CustomControl
             this.Controls.Add(this.labTime);
             this.BackColor = System.Drawing.Color.White;
             this.Name = "AlertBabyItem";
-            this.Size = new System.Drawing.Size(580, 60);
+            this.Size = new System.Drawing.Size(620, 60);
             this.ResumeLayout(false);
         }
 
