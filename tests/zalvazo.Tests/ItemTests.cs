@@ -39,6 +39,17 @@ namespace zalvazo.Tests
             });
         }
 
+        /// <summary>Signs a new account in and adds the items through the add button.</summary>
+        internal static frmprirolinMain SignInWith(out frmLogin login, params string[] items)
+        {
+            frmprirolinMain main = Ui.SignIn(out login);
+            foreach (string item in items)
+            {
+                AddItem(main, item);
+            }
+            return main;
+        }
+
         internal static List<Panel> Panels(frmprirolinMain main)
         {
             return main.panelbabybList.Controls.OfType<Panel>().ToList();
@@ -83,10 +94,8 @@ namespace zalvazo.Tests
         public void SelectedItemListsItsKeywordsWithPriceAndSales()
         {
             frmLogin login;
-            frmprirolinMain main = Ui.SignIn(out login);
+            frmprirolinMain main = SignInWith(out login, Tmall, Taobao);
             string name = TaobaoServices.userInfo.UserName;
-            AddItem(main, Tmall);
-            AddItem(main, Taobao);
             BabyDetail detail = LoadBabyFile.loadBabyDetail("520000000002", name);
             BabyOrder order = new BabyOrder { ranking = 2, rankString = "第1页第2名", rankInfo = "第1页，第一屏", rankDate = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") };
             detail.searchKeys = new List<SearchKey> { new SearchKey { name = "连衣裙", babyID = "520000000002", babyOrders = new List<BabyOrder> { order } }, new SearchKey { name = "碎花", babyID = "520000000002", babyOrders = new List<BabyOrder> { order } } };
@@ -113,10 +122,8 @@ namespace zalvazo.Tests
         public void DeletedItemLeavesTheListAndTheOthersMoveUp()
         {
             frmLogin login;
-            frmprirolinMain main = Ui.SignIn(out login);
+            frmprirolinMain main = SignInWith(out login, Tmall, Taobao);
             string name = TaobaoServices.userInfo.UserName;
-            AddItem(main, Tmall);
-            AddItem(main, Taobao);
             System.Drawing.Point first = Panels(main)[0].Location;
 
             List<string> asked = Ui.AnsweringOk(() => Ui.Call(main, "babyCon_ControlDelete", Baby(Panels(main)[0]), EventArgs.Empty));
@@ -140,10 +147,8 @@ namespace zalvazo.Tests
         public void DraggedItemsSwapAndTheOrderComesBackAfterSigningInAgain()
         {
             frmLogin login;
-            frmprirolinMain main = Ui.SignIn(out login);
+            frmprirolinMain main = SignInWith(out login, Tmall, Taobao);
             string name = TaobaoServices.userInfo.UserName;
-            AddItem(main, Tmall);
-            AddItem(main, Taobao);
             List<Panel> panels = Panels(main);
 
             Ui.Set(main, "_dragPanel", panels[1]);
@@ -166,9 +171,8 @@ namespace zalvazo.Tests
         public void PeriodicUpdateShowsWhatTheMarketplaceNowReports()
         {
             frmLogin login;
-            frmprirolinMain main = Ui.SignIn(out login);
+            frmprirolinMain main = SignInWith(out login, Taobao);
             string name = TaobaoServices.userInfo.UserName;
-            AddItem(main, Taobao);
             BabyDetail detail = LoadBabyFile.loadBabyDetail("520000000001", name);
             detail.title = "旧标题";
             detail.rate = 3;

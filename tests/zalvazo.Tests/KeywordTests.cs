@@ -49,22 +49,25 @@ namespace zalvazo.Tests
             return new BabyOrder { ranking = ranking, rankString = rankString, rankInfo = "第1页，页中", rankDate = date.ToString("yyyy-MM-dd HH:mm:ss") };
         }
 
-        /// <summary>Writes keywords with their PC and mobile rank history into an item's file.</summary>
-        static void WriteKeys(string id, params Tuple<string, BabyOrder[], BabyOrder[]>[] keys)
+        /// <summary>
+        /// Writes keywords with their PC and mobile rank history into an item's file, and selects the
+        /// selected item again so that its keywords are listed.
+        /// </summary>
+        static void WriteKeys(frmprirolinMain main, string id, params Tuple<string, BabyOrder[], BabyOrder[]>[] keys)
         {
             string name = TaobaoServices.userInfo.UserName;
             BabyDetail detail = LoadBabyFile.loadBabyDetail(id, name);
             detail.searchKeys = keys.Select(k => new SearchKey { name = k.Item1, babyID = id, babyOrders = k.Item2.ToList() }).ToList();
             detail.searchMobileKeys = keys.Select(k => new SearchKey { name = k.Item1, babyID = id, babyOrders = k.Item3.ToList() }).ToList();
             LoadBabyFile.setFile(id + ".txt", HttpHelper.ObjectToJson(detail), name);
+            Ui.Call(main, "babyCon_ControlClick", main.CheckBabyControl, EventArgs.Empty);
         }
 
         [Fact]
         public void AddingAKeywordIsRefusedWithoutAllowanceAndOffersThePurchase()
         {
             frmLogin login;
-            frmprirolinMain main = Ui.SignIn(out login);
-            ItemTests.AddItem(main, Tmall);
+            frmprirolinMain main = ItemTests.SignInWith(out login, Tmall);
 
             Assert.Equal(new[] { "您最多可添加0个关键词,是否购买？" }, AddKey(main, Dress, DialogResult.Cancel));
             Assert.Empty(Keys(main));
@@ -104,13 +107,11 @@ namespace zalvazo.Tests
         public void SelectedKeywordShowsItsRanksAgainstThePreviousOnes()
         {
             frmLogin login;
-            frmprirolinMain main = Ui.SignIn(out login);
-            ItemTests.AddItem(main, Tmall);
+            frmprirolinMain main = ItemTests.SignInWith(out login, Tmall);
             DateTime now = DateTime.Now;
-            WriteKeys("520000000002",
+            WriteKeys(main, "520000000002",
                 Tuple.Create(Dress, new[] { Order(50, "第2页第6名", now.AddHours(-5)), Order(10, "第1页第10名", now) }, new[] { Order(5, "第1次加载，第5名", now.AddHours(-5)), Order(8, "第1次加载，第8名", now) }),
                 Tuple.Create("碎花", new[] { Order(3, "第1页第3名", now) }, new[] { Order(0, "0", now) }));
-            Ui.Call(main, "babyCon_ControlClick", main.CheckBabyControl, EventArgs.Empty);
 
             Assert.Equal("第1页第10名", Ui.Get<Label>(main, "labPCRank").Text);
             Assert.Equal("第1页，页中", Ui.Get<Label>(main, "labRank").Text);
@@ -133,13 +134,11 @@ namespace zalvazo.Tests
         public void DeletedKeywordLeavesTheListAndTheFile()
         {
             frmLogin login;
-            frmprirolinMain main = Ui.SignIn(out login);
-            ItemTests.AddItem(main, Tmall);
+            frmprirolinMain main = ItemTests.SignInWith(out login, Tmall);
             DateTime now = DateTime.Now;
-            WriteKeys("520000000002",
+            WriteKeys(main, "520000000002",
                 Tuple.Create(Dress, new[] { Order(2, "第1页第2名", now) }, new[] { Order(2, "第1次加载，第2名", now) }),
                 Tuple.Create("碎花", new[] { Order(3, "第1页第3名", now) }, new[] { Order(3, "第1次加载，第3名", now) }));
-            Ui.Call(main, "babyCon_ControlClick", main.CheckBabyControl, EventArgs.Empty);
             main.keyControl_KeyControlClick(Keys(main)[1], EventArgs.Empty);
 
             Ui.Call(main, "keyControl_KeyControlDelete", Keys(main)[1], EventArgs.Empty);
@@ -156,12 +155,10 @@ namespace zalvazo.Tests
         public void RefreshingTheSelectedKeywordStoresANewRankAndWarnsOfTheAlertPrice()
         {
             frmLogin login;
-            frmprirolinMain main = Ui.SignIn(out login);
+            frmprirolinMain main = ItemTests.SignInWith(out login, Tmall);
             string name = TaobaoServices.userInfo.UserName;
-            ItemTests.AddItem(main, Tmall);
-            DateTime before = DateTime.Now.AddDays(-1);
-            WriteKeys("520000000002", Tuple.Create(Dress, new[] { Order(9, "第1页第9名", before) }, new[] { Order(9, "第1次加载，第9名", before) }));
-            Ui.Call(main, "babyCon_ControlClick", main.CheckBabyControl, EventArgs.Empty);
+                        DateTime before = DateTime.Now.AddDays(-1);
+            WriteKeys(main, "520000000002", Tuple.Create(Dress, new[] { Order(9, "第1页第9名", before) }, new[] { Order(9, "第1次加载，第9名", before) }));
             main.skinTextBox_Pay.SkinTxt.Text = "200";
             Assert.Equal("200", LoadBabyFile.loadBabyDetail("520000000002", name).isChangePrice);
             Ui.Balloons.Clear();
@@ -185,13 +182,10 @@ namespace zalvazo.Tests
         public void RefreshingAllShowsProgressThenTheChangedRanks()
         {
             frmLogin login;
-            frmprirolinMain main = Ui.SignIn(out login);
-            ItemTests.AddItem(main, Tmall);
-            ItemTests.AddItem(main, "http://item.taobao.com/item.htm?id=520000000050");
+            frmprirolinMain main = ItemTests.SignInWith(out login, Tmall, "http://item.taobao.com/item.htm?id=520000000050");
             DateTime before = DateTime.Now.AddDays(-1);
-            WriteKeys("520000000002", Tuple.Create(Dress, new[] { Order(9, "第1页第9名", before) }, new[] { Order(2, "第1次加载，第2名", before) }));
-            WriteKeys("520000000050", Tuple.Create(Dress, new[] { Order(50, "第2页第6名", before) }, new[] { Order(4, "第1次加载，第4名", before) }));
-            Ui.Call(main, "babyCon_ControlClick", main.CheckBabyControl, EventArgs.Empty);
+            WriteKeys(main, "520000000002", Tuple.Create(Dress, new[] { Order(9, "第1页第9名", before) }, new[] { Order(2, "第1次加载，第2名", before) }));
+            WriteKeys(main, "520000000050", Tuple.Create(Dress, new[] { Order(50, "第2页第6名", before) }, new[] { Order(4, "第1次加载，第4名", before) }));
             frmRefreshTotalRank progress = null;
             List<string> rows = null;
 
@@ -227,13 +221,11 @@ namespace zalvazo.Tests
         public void HistoryShowsOneRowADayForTheLastWeek()
         {
             frmLogin login;
-            frmprirolinMain main = Ui.SignIn(out login);
-            ItemTests.AddItem(main, Tmall);
+            frmprirolinMain main = ItemTests.SignInWith(out login, Tmall);
             DateTime now = DateTime.Now;
-            WriteKeys("520000000002", Tuple.Create(Dress,
+            WriteKeys(main, "520000000002", Tuple.Create(Dress,
                 new[] { Order(30, "第1页第30名", now.AddDays(-9)), Order(7, "第1页第7名", now.AddDays(-2)), Order(6, "第1页第6名", now.AddDays(-1)), Order(5, "第1页第5名", now.AddMinutes(-2)), Order(4, "第1页第4名", now.AddMinutes(-1)) },
                 new[] { Order(7, "第1次加载，第7名", now.AddDays(-9)), Order(7, "第1次加载，第7名", now.AddDays(-2)), Order(6, "第1次加载，第6名", now.AddDays(-1)), Order(5, "第1次加载，第5名", now.AddMinutes(-2)), Order(4, "第1次加载，第4名", now.AddMinutes(-1)) }));
-            Ui.Call(main, "babyCon_ControlClick", main.CheckBabyControl, EventArgs.Empty);
             List<string> rows = null;
             string title = null, count = null;
 
@@ -257,11 +249,10 @@ namespace zalvazo.Tests
         public void StartupSearchReranksOnlyKeywordsOlderThanThreeHours()
         {
             frmLogin login;
-            frmprirolinMain main = Ui.SignIn(out login);
+            frmprirolinMain main = ItemTests.SignInWith(out login, Tmall);
             string name = TaobaoServices.userInfo.UserName;
-            ItemTests.AddItem(main, Tmall);
-            DateTime now = DateTime.Now;
-            WriteKeys("520000000002",
+                        DateTime now = DateTime.Now;
+            WriteKeys(main, "520000000002",
                 Tuple.Create(Dress, new[] { Order(9, "第1页第9名", now.AddHours(-4)) }, new[] { Order(9, "第1次加载，第9名", now.AddHours(-4)) }),
                 Tuple.Create("碎花", new[] { Order(1, "第1页第1名", now.AddHours(-1)) }, new[] { Order(1, "第1次加载，第1名", now.AddHours(-1)) }));
 
@@ -279,10 +270,10 @@ namespace zalvazo.Tests
         public void LowerAllowanceAtSignInClearsTheRankHistory()
         {
             frmLogin login;
-            Ui.SignIn(out login, allowance: 5);
+            frmprirolinMain main = Ui.SignIn(out login, allowance: 5);
             string name = TaobaoServices.userInfo.UserName;
-            ItemTests.AddItem(login.ListFrmMain[0], Tmall);
-            WriteKeys("520000000002", Tuple.Create(Dress, new[] { Order(9, "第1页第9名", DateTime.Now) }, new[] { Order(9, "第1次加载，第9名", DateTime.Now) }));
+            ItemTests.AddItem(main, Tmall);
+            WriteKeys(main, "520000000002", Tuple.Create(Dress, new[] { Order(9, "第1页第9名", DateTime.Now) }, new[] { Order(9, "第1次加载，第9名", DateTime.Now) }));
             Ui.Close(login);
 
             login = new frmLogin();
