@@ -59,10 +59,16 @@ namespace zalvazo.Tests
             Ui.Call(main, "paneltitle_MouseMove", main, new MouseEventArgs(MouseButtons.Left, 0, 130, 30, 0));
             Assert.Equal(new System.Drawing.Point(start.X + 30, start.Y + 20), main.Location);
 
+            Ui.Balloons.Clear();
             main.brnClose_ImageButtonClick(main, EventArgs.Empty);
+            Ui.Pump(() => Ui.Balloons.Count > 0, 3000);
             Assert.False(main.Visible);
+            Assert.Equal(new[] { "注意|点点盯梢后台运行！" }, Ui.Balloons);
             Assert.True(LoadBabyFile.loadUserSetting(TaobaoServices.userInfo.UserName).BackGrounde);
-            Assert.Equal(true, Ui.Get<NotifyIcon>(main, "notifyIcon1").Tag);
+            main.Show();
+            main.brnClose_ImageButtonClick(main, EventArgs.Empty);
+            Ui.Pump(() => Ui.Balloons.Count > 1, 1000);
+            Assert.Single(Ui.Balloons);
             Ui.Call(main, "toolStripMenuItem1_Click", main, EventArgs.Empty);
             Assert.True(main.Visible);
             Ui.Close(login);
