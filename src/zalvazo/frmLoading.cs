@@ -9,7 +9,6 @@ namespace zalvazo
     /// </summary>
     public partial class frmLoading : Form
     {
-        private readonly UserInfo user;
         private DialogResult result = DialogResult.None;
 
         /// <param name="user">正在保存数据的用户</param>
@@ -17,7 +16,6 @@ namespace zalvazo
         public frmLoading(UserInfo user, bool cancelable)
         {
             InitializeComponent();
-            this.user = user;
             ControlBox = cancelable;
             labMessage.Text = user.UserName + "，正在保存数据，请稍候……";
         }

@@ -63,12 +63,6 @@ namespace CsharpHttpHelper
                 if (!string.IsNullOrEmpty(item.Referer)) request.Referer = item.Referer;
                 if (!string.IsNullOrEmpty(item.Cookie)) request.Headers[HttpRequestHeader.Cookie] = item.Cookie;
                 if (!string.IsNullOrEmpty(item.ProxyIp)) request.Proxy = new WebProxy(item.ProxyIp);
-                if (request.Method == "POST")
-                {
-                    request.ContentType = item.ContentType;
-                    byte[] body = Encoding.UTF8.GetBytes(item.Postdata ?? "");
-                    using (Stream s = request.GetRequestStream()) s.Write(body, 0, body.Length);
-                }
                 HttpWebResponse response;
                 try
                 {
