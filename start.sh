@@ -9,6 +9,8 @@ exe=bin/Debug/net48/zalvazo.exe
 if [ ! -f "$exe" ] || [ -n "$(find src stubs/lib zalvazo.csproj -newer "$exe" -type f)" ]; then
   dotnet build zalvazo.csproj >/dev/null || { echo "build failed: dotnet build zalvazo.csproj"; exit 1; }
 fi
+# Only now the stand-ins: with their proxy in the environment the package restore would fail.
+eval "$(bash stubs/start.sh)"
 # The program finds the user's data folder under the registry's "Personal" shell folder.
 documents=${ZALVAZO_DOCUMENTS:-$HOME/Documents}
 mkdir -p "$documents"

@@ -1,6 +1,7 @@
 # Sourced by start.sh and test.sh: installs what the program needs here (Debian's packages and the
-# Chinese locale it is written for), starts the stand-ins and sets the environment that points the
-# program at them.
+# Chinese locale it is written for) and sets the environment it runs in. The scripts build first and
+# only then start the stand-ins and point the program at them (eval "$(bash stubs/start.sh)"): with the
+# stand-in proxy in the environment, the package restore would go into the stand-in's TLS.
 need=""
 command -v mono >/dev/null || need="$need mono-complete"
 command -v xvfb-run >/dev/null || need="$need xvfb"
@@ -17,4 +18,3 @@ export MONO_IOMAP=all
 # The program is written for a Chinese Windows: its culture formats "100.00%" and dates as it expects.
 export LANG=zh_CN.UTF-8
 unset LC_ALL
-eval "$(bash stubs/start.sh)"

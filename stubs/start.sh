@@ -34,4 +34,4 @@ if ! { [ -f "$run/pid" ] && kill -0 "$(cat "$run/pid")" 2>/dev/null; }; then
   echo $! > "$run/pid"
   for _ in $(seq 50); do grep -q listening "$run/server.log" 2>/dev/null && break; sleep 0.2; done
 fi
-echo "export http_proxy=http://127.0.0.1:$port https_proxy=http://127.0.0.1:$port no_proxy= PATH=$here/bin:\$PATH"
+echo "export http_proxy=http://127.0.0.1:$port https_proxy=http://127.0.0.1:$port no_proxy="
