@@ -8,6 +8,8 @@ command -v xvfb-run >/dev/null || need="$need xvfb"
 command -v xauth >/dev/null || need="$need xauth"
 command -v openssl >/dev/null || need="$need openssl"
 command -v locale-gen >/dev/null || need="$need locales"
+# A Chinese font: without one every label of the program shows as boxes.
+[ -f /usr/share/fonts/truetype/wqy/wqy-microhei.ttc ] || need="$need fonts-wqy-microhei"
 if [ -n "$need" ]; then
   apt-get update -q >/dev/null && DEBIAN_FRONTEND=noninteractive apt-get install -y -q $need >/dev/null || exit 1
 fi
