@@ -137,7 +137,7 @@ namespace BabyInfoHelper
             }
             catch (Exception e)
             {
-                throw new Exception("比较异常", e.InnerException);
+                throw new Exception("比较异常", e);
             }
 
             return result;

@@ -71,8 +71,8 @@ namespace BabyInfoHelper
         {
             string url = "http://s.m.taobao.com/search?event_submit_do_new_search_auction=1&_input_charset=utf-8&topSearch=1&atype=b&searchfrom=1&action=home%3Aredirect_app_action&from=1&q=" + 销量与排名.BabyInfoHelper.Domain.TaoBaoHelper.UrlEncode(searchkeystr) + "&sst=1&n=20&buying=buyitnow&m=api4h5&abtest=8&wlsort=8&page=" + pageIndex;
             string html = "";
-            string xhtml = "";
-            // For any other sort value, xhtml stays empty.
+            string xhtml = url;
+            // For any other sort value, the default url above is sent.
             if (Convert.ToInt32(sort) == 0)
             {
                 xhtml = "http://s.m.taobao.com/search?event_submit_do_new_search_auction=1&_input_charset=utf-8&topSearch=1&atype=b&searchfrom=1&action=home%3Aredirect_app_action&from=1&q=" + 销量与排名.BabyInfoHelper.Domain.TaoBaoHelper.UrlEncode(searchkeystr) + "&sst=1&n=20&buying=buyitnow&m=api4h5&abtest=9&wlsort=9&page=" + pageIndex;
@@ -90,7 +90,7 @@ namespace BabyInfoHelper
         /// </summary>
         public static BabyDetail getBabyOrder(string searchkeystr, string babyID, BabyInfoHelper.Domain.SearchKey.Sort sort, string cookie)
         {
-            string url = "https://s.taobao.com/search?q=" + searchkeystr;
+            string url = "https://s.taobao.com/search?q=" + 销量与排名.BabyInfoHelper.Domain.TaoBaoHelper.UrlEncode(searchkeystr);
             if (sort.Equals(BabyInfoHelper.Domain.SearchKey.Sort.sortRenqi))
             {
                 url = url + "&sort=renqi-desc";
@@ -141,9 +141,8 @@ namespace BabyInfoHelper
                             rank = pos + "";
                             babyDetail.KeyRanking = rank;
                             babyDetail.RankString = RankString;
-                            // The first 8 positions count as the first screen. The page is split
-                            // this way whether or not it holds more than 16 items; only the
-                            // wording differs.
+                            // The first 8 positions count as the first screen; on a page of more
+                            // than 16 items the last 8 count as the page tail.
                             if (obj.mods.itemlist.data.auctions.Count > 16)
                             {
                                 if (j <= 8)
@@ -151,7 +150,7 @@ namespace BabyInfoHelper
                                     string paixinWeizhi = "第" + (i + 1) + "页，第一屏";
                                     babyDetail.RankInfo = paixinWeizhi;
                                 }
-                                else if (j > 8 && j <= obj.mods.itemlist.data.auctions.Count)
+                                else if (j > 8 && j <= obj.mods.itemlist.data.auctions.Count - 8)
                                 {
                                     string paixinWeizhi = "第" + (i + 1) + "页，页中";
                                     babyDetail.RankInfo = paixinWeizhi;
@@ -372,8 +371,8 @@ namespace BabyInfoHelper
             {
 
             }
-            // If the pattern is absent, dataapi ends up empty and the date parse below fails
-            // quietly.
+            // If the pattern is absent, dataapi ends up empty and both dates below come out as
+            // the Unix epoch.
             string dataapi = Regex.Match(html, @"(?<grp0>g_config\.recordsApi = '[^']+';)").Value;
             dataapi = dataapi.Replace("g_config.recordsApi = '", "");
             dataapi = dataapi.Replace("';", "");
@@ -774,7 +773,7 @@ namespace BabyInfoHelper
             }
             else if ("41－90个买家信用积分".Equals(reputation))
             {
-                reputation = "4心";
+                reputation = "3心";
             }
             else if ("91－150个买家信用积分".Equals(reputation))
             {
@@ -782,7 +781,7 @@ namespace BabyInfoHelper
             }
             else if ("151－250个买家信用积分".Equals(reputation))
             {
-                reputation = "4心";
+                reputation = "5心";
             }
             else if ("251－500个买家信用积分".Equals(reputation))
             {
@@ -915,14 +914,13 @@ namespace BabyInfoHelper
 
             Uri u = new Uri(url);
             WebRequest wq = WebRequest.Create(u);
-            WebResponse wp = wq.GetResponse();
-            Stream ws = wp.GetResponseStream();
-            StreamReader sr = new StreamReader(ws, Encoding.GetEncoding("utf-8"));
-            string allData = sr.ReadToEnd();
-            sr.Close();
-            ws.Close();
-            wp.Close();
-            return allData;
+            using (WebResponse wp = wq.GetResponse())
+            using (Stream ws = wp.GetResponseStream())
+            using (StreamReader sr = new StreamReader(ws, Encoding.GetEncoding("utf-8")))
+            {
+                string allData = sr.ReadToEnd();
+                return allData;
+            }
         }
 
     }

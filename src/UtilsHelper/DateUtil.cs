@@ -21,7 +21,7 @@ namespace UtilsHelper
             MatchCollection matches = timeRegex.Matches(input);
 
 
-            string s = matches[0].Value;            
+            string s = matches.Count > 0 ? matches[0].Value : "";            
             long.TryParse(s, out tick);
             if (tick > 0)
                 tick /= 1000;

@@ -86,7 +86,7 @@ namespace zalvazo.Tests
             List<SearchKey> keys = LoadBabyFile.loadBabyDetail("520000000002", "sorted").searchKeys;
             Assert.Equal(65, keys[0].babyOrders[0].ranking);
             Assert.Equal("第2页第21名", keys[0].babyOrders[0].rankString);
-            Assert.Equal("第2页，页中", keys[0].babyOrders[0].rankInfo);
+            Assert.Equal("第2页，页尾", keys[0].babyOrders[0].rankInfo);
             Assert.Equal(0, keys[1].babyOrders[0].ranking);
             Assert.Equal("0", keys[1].babyOrders[0].rankString);
         }
@@ -98,6 +98,7 @@ namespace zalvazo.Tests
             TaobaoServices services = new TaobaoServices();
             services.Thread_ZhuaQuTaobaoPaiMingDataByPhone(new SearchKey { name = Dress, babyID = "520000000050" }, false);
             services.Thread_ZhuaQuTaobaoPaiMingDataByPhone(new SearchKey { name = "手机壳", babyID = "520000000050" }, false);
+            services.Thread_ZhuaQuTaobaoPaiMingDataByPhone(new SearchKey { name = Dress, babyID = "520000000050", sort = SearchKey.Sort.sortRenqi }, false);
 
             BabyDetail detail = LoadBabyFile.loadBabyDetail("520000000050", "mobile");
             BabyOrder found = detail.searchMobileKeys[0].babyOrders[0];
@@ -109,6 +110,7 @@ namespace zalvazo.Tests
             BabyOrder missing = detail.searchMobileKeys[1].babyOrders[0];
             Assert.Equal(0, missing.ranking);
             Assert.Equal("0", missing.rankInfo);
+            Assert.Equal(found.rankString, detail.searchMobileKeys[2].babyOrders[0].rankString);
         }
 
         [Fact]

@@ -830,12 +830,8 @@ namespace BabyInfoHelper.Domain
             set => _hideMeal = value;
         }
 
-        /// <summary>
-        /// A string, not PriceInfo. Only a JSON string value fits here, and a nested object does
-        /// not become a PriceInfo through this property.
-        /// </summary>
-        private string _priceInfo;
-        public string priceInfo
+        private PriceInfo _priceInfo;
+        public PriceInfo priceInfo
         {
             get => _priceInfo;
             set => _priceInfo = value;
