@@ -185,6 +185,11 @@ namespace 销量与排名
             catch (Exception e)
             {
             }
+
+            if (str.Length == 0)
+            {
+                str = Application.StartupPath;
+            }
             return str + "\\prirolin\\" + userName;
         }
 
@@ -306,13 +311,13 @@ namespace 销量与排名
             bool val = false;
             try
             {
-                FileStream fs = new FileStream(filePath, FileMode.Create);
-                StreamWriter sw = new StreamWriter(fs);
-                //开始写入
-                sw.Write(content);
-                //关闭流
-                sw.Close();
-                fs.Close();
+                using (FileStream fs = new FileStream(filePath, FileMode.Create))
+                using (StreamWriter sw = new StreamWriter(fs))
+                {
+                    //开始写入
+                    sw.Write(content);
+                }
+                val = true;
             }
             catch (Exception e)
             {
@@ -385,7 +390,7 @@ namespace 销量与排名
             try
             {
                 if (!System.IO.File.Exists(fileName))
-                    op = "该文件不存在!";
+                    return "该文件不存在!";
                 String name = fileName.Substring(fileName.LastIndexOf(@"\") + 1);
                 reg = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run", true);
                 if (reg == null)
@@ -453,8 +458,11 @@ namespace 销量与排名
                         catch (Exception)
                         { }
                         
-                        string modifiedBabyDetail = CsharpHttpHelper.HttpHelper.ObjectToJson(existBabyDetail);
-                        LoadBabyFile.setFile(keys[i] + ".txt", modifiedBabyDetail,TaobaoServices.userInfo.UserName);
+                        if (existBabyDetail != null)
+                        {
+                            string modifiedBabyDetail = CsharpHttpHelper.HttpHelper.ObjectToJson(existBabyDetail);
+                            LoadBabyFile.setFile(keys[i] + ".txt", modifiedBabyDetail,TaobaoServices.userInfo.UserName);
+                        }
                     }
                 }
             }
@@ -475,7 +483,7 @@ namespace 销量与排名
                     if (!string.IsNullOrEmpty(keys[i]))
                     {
                         global::BabyInfoHelper.Domain.BabyDetail existBabyDetail = LoadBabyFile.loadBabyDetail(keys[i], TaobaoServices.userInfo.UserName);
-                        if (existBabyDetail.searchKeys != null)
+                        if (existBabyDetail != null && existBabyDetail.searchKeys != null)
                         {
                             KeyCount += existBabyDetail.searchKeys.Count;
                         }
@@ -502,13 +510,13 @@ namespace 销量与排名
                         {
                             if (existBabyDetail != null)
                             {
-                                if (existBabyDetail.searchKeys.Count > 0)
+                                if (existBabyDetail.searchKeys != null)
                                 {
-                                    if (existBabyDetail.searchKeys != null)
-                                    {
-                                        existBabyDetail.searchKeys.Clear();
-                                        existBabyDetail.searchMobileKeys.Clear();
-                                    }
+                                    existBabyDetail.searchKeys.Clear();
+                                }
+                                if (existBabyDetail.searchMobileKeys != null)
+                                {
+                                    existBabyDetail.searchMobileKeys.Clear();
                                 }
                             }
                         }

@@ -927,7 +927,7 @@ namespace zalvazo
                     LoadBabyFile.setFile(TaobaoServices.userInfo.UserName + "_babys.txt", newbabys,TaobaoServices.userInfo.UserName);
                     // The detail file is deleted after the id list is rewritten, so the list never
                     // names a baby whose file was removed first.
-                    LoadBabyFile.DeleteBabyDetail(baby.BabyID);
+                    LoadBabyFile.DeleteBabyDetail(baby.BabyID, TaobaoServices.userInfo.UserName);
                     Point preLoc = new Point();
 
                     bool isChange = false;

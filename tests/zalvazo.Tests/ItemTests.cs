@@ -133,6 +133,7 @@ namespace zalvazo.Tests
             Assert.Equal(first, Panels(main)[0].Location);
             Assert.Equal("520000000001", main.CheckBabyControl.BabyID);
             Assert.Equal(new[] { "520000000001" }, LoadBabyFile.getBabys(name + "_babys.txt", name));
+            Assert.Null(LoadBabyFile.loadBabyDetail("520000000002", name));
 
             Ui.Answering(f => DialogResult.Cancel, () => Ui.Call(main, "babyCon_ControlDelete", Baby(Panels(main)[0]), EventArgs.Empty));
             Assert.Single(Panels(main));

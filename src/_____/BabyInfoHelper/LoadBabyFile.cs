@@ -127,11 +127,12 @@ namespace 销量与排名.BabyInfoHelper
         /// Deletes the baby detail.
         /// </summary>
         /// <param name="babyID">The baby identifier.</param>
-        public static void DeleteBabyDetail(string babyID)
+        /// <param name="userName">Name of the user.</param>
+        public static void DeleteBabyDetail(string babyID, string userName)
         {
-            // The name is used exactly as given, with no .txt added, in the shared folder.
+            // The file is babyID plus .txt in the folder for userName, as loadBabyDetail reads it.
             // Deleting a file that is not there does nothing.
-            string savePath = Utility.getPersonalPath() + "\\" + babyID;
+            string savePath = Utility.getPersonalPath(userName) + "\\" + babyID + ".txt";
             if (System.IO.File.Exists(savePath))
             {
                 System.IO.File.Delete(savePath);
