@@ -252,6 +252,20 @@ namespace zalvazo
         }
 
         /// <summary>
+        /// Downloads an image; the response is closed once its bytes are read.
+        /// </summary>
+        private static Image LoadImage(string url)
+        {
+            using (WebResponse response = WebRequest.Create(url).GetResponse())
+            using (Stream stream = response.GetResponseStream())
+            {
+                MemoryStream memory = new MemoryStream();
+                stream.CopyTo(memory);
+                return Image.FromStream(memory);
+            }
+        }
+
+        /// <summary>
         /// 抓取淘宝宝贝信息
         /// </summary>
         /// <param name="babyIDAndUrlObject"></param>
@@ -264,8 +278,8 @@ namespace zalvazo
                     string[] iDAndUrlArray = (string[]) babyIDAndUrlObject;
                     string babyID = iDAndUrlArray[0];
                     string url = iDAndUrlArray[1];
-                    // The list is read on the worker thread. The UI delegate appends the new id to
-                    // this snapshot and writes it back.
+                    // The list is read again in the UI delegate before the new id is appended, so
+                    // an id saved by another fetch meanwhile is kept.
                     string[] babys = LoadBabyFile.getBabys(TaobaoServices.userInfo.UserName + "_babys.txt",TaobaoServices.userInfo.UserName);
                     var newBabyDetail = BabyHelper.getBabyInfo(url, taobaoServices.cookie);
                     newBabyDetail.babyID = babyID;
@@ -300,6 +314,7 @@ namespace zalvazo
                                          // addBabys returns the updated list. The new baby is
                                          // last, at index babys.Length - 1, which the layout below
                                          // uses.
+                                         babys = LoadBabyFile.getBabys(TaobaoServices.userInfo.UserName + "_babys.txt",TaobaoServices.userInfo.UserName);
                                          babys = LoadBabyFile.addBabys(TaobaoServices.userInfo.UserName + "_babys.txt",babys, babyID, false,TaobaoServices.userInfo.UserName);
 
                                          var temp = new BabyControl();
@@ -307,13 +322,9 @@ namespace zalvazo
                                          if (!string.IsNullOrEmpty(newBabyDetail.mainImage))
                                          {
                                              temp.PosterImage =
-                                                 Image.FromStream(
-                                                     WebRequest.Create(newBabyDetail.mainImage).GetResponse().
-                                                         GetResponseStream());
+                                                 LoadImage(newBabyDetail.mainImage);
                                              temp.pictureBox1.BackgroundImage =
-                                                 Image.FromStream(
-                                                     WebRequest.Create(newBabyDetail.mainImage).GetResponse().
-                                                         GetResponseStream());
+                                                 LoadImage(newBabyDetail.mainImage);
                                          }
                                          temp.labTitle.Text = newBabyDetail.title;
                                          temp.BabyID = newBabyDetail.babyID;
@@ -496,9 +507,7 @@ namespace zalvazo
 
                                 if (!string.IsNullOrEmpty(babydetail.mainImage))
                                 {
-                                    temp.pictureBox1.BackgroundImage = Image.FromStream(
-                                        WebRequest.Create(babydetail.mainImage).
-                                            GetResponse().GetResponseStream());
+                                    temp.pictureBox1.BackgroundImage = LoadImage(babydetail.mainImage);
                                 }
 
                                 labHint.Visible = false;
@@ -551,9 +560,10 @@ namespace zalvazo
                                 temp.Time = Convert.ToDateTime(babydetail.dtEnd).ToString("HH:mm:ss");
                                 temp.BabyUrl = babydetail.babyUrl;
 
-                                temp.PosterImage = Image.FromStream(
-                                    WebRequest.Create(babydetail.mainImage).
-                                        GetResponse().GetResponseStream());
+                                if (!string.IsNullOrEmpty(babydetail.mainImage))
+                                {
+                                    temp.PosterImage = LoadImage(babydetail.mainImage);
+                                }
 
                                 panel.Tag = temp;
                                 // The first loaded baby becomes the selection.
@@ -2434,7 +2444,7 @@ namespace zalvazo
                     // Every keyword with at least two records produces a row, unchanged ones
                     // included. Unchanged rows keep the default colours, improved rows are green
                     // and dropped rows red. The checks run PC first, then mobile.
-                    if (detail.searchKeys != null && detail.searchKeys.Count > 0)
+                    if (detail != null && detail.searchKeys != null && detail.searchKeys.Count > 0)
                     {
                         for (int i = 0; i < detail.searchKeys.Count; i++)
                         {
@@ -2449,7 +2459,7 @@ namespace zalvazo
                                     item.labCommentCount.Text = detail.rate + "";
                                     item.labKey.Text = detail.searchKeys[i].name;
                                     item.labShopName.Text = detail.title;
-                                    item.picBabyImage.BackgroundImage = Image.FromStream(WebRequest.Create(detail.mainImage).GetResponse().GetResponseStream());
+                                    item.picBabyImage.BackgroundImage = LoadImage(detail.mainImage);
                                     item.labOldRank.Text = detail.searchKeys[i].babyOrders[count - 2].rankString;
                                     item.labNewRank.Text = detail.searchKeys[i].babyOrders[count - 1].rankString;
                                     item.labTime.Text = detail.searchKeys[i].babyOrders[count - 1].rankDate;
@@ -2461,7 +2471,7 @@ namespace zalvazo
                                     AlertBabyItem item = new AlertBabyItem();
                                     item.labCommentCount.Text = detail.rate + ""; item.labKey.Text = detail.searchKeys[i].name;
                                     item.labShopName.Text = detail.title;
-                                    item.picBabyImage.BackgroundImage = Image.FromStream(WebRequest.Create(detail.mainImage).GetResponse().GetResponseStream());
+                                    item.picBabyImage.BackgroundImage = LoadImage(detail.mainImage);
                                     item.labOldRank.Text = detail.searchKeys[i].babyOrders[count - 2].rankString;
                                     item.labNewRank.Text = detail.searchKeys[i].babyOrders[count - 1].rankString;
                                     item.labTime.Text = detail.searchKeys[i].babyOrders[count - 1].rankDate;
@@ -2481,7 +2491,7 @@ namespace zalvazo
                                     AlertBabyItem item = new AlertBabyItem();
                                     item.labCommentCount.Text = detail.rate + ""; item.labKey.Text = detail.searchKeys[i].name;
                                     item.labShopName.Text = detail.title;
-                                    item.picBabyImage.BackgroundImage = Image.FromStream(WebRequest.Create(detail.mainImage).GetResponse().GetResponseStream());
+                                    item.picBabyImage.BackgroundImage = LoadImage(detail.mainImage);
                                     item.labOldRank.Text = detail.searchKeys[i].babyOrders[count - 2].rankString;
                                     item.labNewRank.Text = detail.searchKeys[i].babyOrders[count - 1].rankString;
                                     item.labTime.Text = detail.searchKeys[i].babyOrders[count - 1].rankDate;
@@ -2510,7 +2520,7 @@ namespace zalvazo
                                     item.label2.ForeColor = System.Drawing.Color.Red;
                                     item.labKey.Text = detail.searchKeys[i].name;
                                     item.labShopName.Text = detail.title;
-                                    item.picBabyImage.BackgroundImage = Image.FromStream(WebRequest.Create(detail.mainImage).GetResponse().GetResponseStream());
+                                    item.picBabyImage.BackgroundImage = LoadImage(detail.mainImage);
                                     item.labOldRank.Text = detail.searchKeys[i].babyOrders[count - 2].rankString;
                                     item.labNewRank.Text = detail.searchKeys[i].babyOrders[count - 1].rankString;
                                     item.labTime.Text = detail.searchKeys[i].babyOrders[count - 1].rankDate;
@@ -2530,7 +2540,7 @@ namespace zalvazo
                                     item.label2.ForeColor = System.Drawing.Color.Red;
                                     item.labKey.Text = detail.searchKeys[i].name;
                                     item.labShopName.Text = detail.title;
-                                    item.picBabyImage.BackgroundImage = Image.FromStream(WebRequest.Create(detail.mainImage).GetResponse().GetResponseStream());
+                                    item.picBabyImage.BackgroundImage = LoadImage(detail.mainImage);
                                     item.labOldRank.Text = detail.searchKeys[i].babyOrders[count - 2].rankString;
                                     item.labNewRank.Text = detail.searchKeys[i].babyOrders[count - 1].rankString;
                                     item.labTime.Text = detail.searchKeys[i].babyOrders[count - 1].rankDate;
@@ -2540,7 +2550,7 @@ namespace zalvazo
                             }
                         }
                     }
-                    if (detail.searchMobileKeys != null && detail.searchMobileKeys.Count > 0)
+                    if (detail != null && detail.searchMobileKeys != null && detail.searchMobileKeys.Count > 0)
                     {
                         for (int i = 0; i < detail.searchMobileKeys.Count; i++)
                         {
@@ -2555,7 +2565,7 @@ namespace zalvazo
                                     item.labCommentCount.Text = detail.rate + "";
                                     item.labKey.Text = detail.searchMobileKeys[i].name;
                                     item.labShopName.Text = detail.title;
-                                    item.picBabyImage.BackgroundImage = Image.FromStream(WebRequest.Create(detail.mainImage).GetResponse().GetResponseStream());
+                                    item.picBabyImage.BackgroundImage = LoadImage(detail.mainImage);
                                     item.labOldRank.Text = detail.searchMobileKeys[i].babyOrders[count - 2].rankString;
                                     item.labNewRank.Text = detail.searchMobileKeys[i].babyOrders[count - 1].rankString;
                                     item.labTime.Text = detail.searchMobileKeys[i].babyOrders[count - 1].rankDate;
@@ -2568,7 +2578,7 @@ namespace zalvazo
                                     item.labCommentCount.Text = detail.rate + "";
                                     item.labKey.Text = detail.searchMobileKeys[i].name;
                                     item.labShopName.Text = detail.title;
-                                    item.picBabyImage.BackgroundImage = Image.FromStream(WebRequest.Create(detail.mainImage).GetResponse().GetResponseStream());
+                                    item.picBabyImage.BackgroundImage = LoadImage(detail.mainImage);
                                     item.labOldRank.Text = detail.searchMobileKeys[i].babyOrders[count - 2].rankString;
                                     item.labNewRank.Text = detail.searchMobileKeys[i].babyOrders[count - 1].rankString;
                                     item.labTime.Text = detail.searchMobileKeys[i].babyOrders[count - 1].rankDate;
@@ -2589,7 +2599,7 @@ namespace zalvazo
                                     item.labCommentCount.Text = detail.rate + "";
                                     item.labKey.Text = detail.searchMobileKeys[i].name;
                                     item.labShopName.Text = detail.title;
-                                    item.picBabyImage.BackgroundImage = Image.FromStream(WebRequest.Create(detail.mainImage).GetResponse().GetResponseStream());
+                                    item.picBabyImage.BackgroundImage = LoadImage(detail.mainImage);
                                     item.labOldRank.Text = detail.searchMobileKeys[i].babyOrders[count - 2].rankString;
                                     item.labNewRank.Text = detail.searchMobileKeys[i].babyOrders[count - 1].rankString;
                                     item.labTime.Text = detail.searchMobileKeys[i].babyOrders[count - 1].rankDate;
@@ -2619,7 +2629,7 @@ namespace zalvazo
                                     item.label2.ForeColor = System.Drawing.Color.Red;
                                     item.labKey.Text = detail.searchMobileKeys[i].name;
                                     item.labShopName.Text = detail.title;
-                                    item.picBabyImage.BackgroundImage = Image.FromStream(WebRequest.Create(detail.mainImage).GetResponse().GetResponseStream());
+                                    item.picBabyImage.BackgroundImage = LoadImage(detail.mainImage);
                                     item.labOldRank.Text = detail.searchMobileKeys[i].babyOrders[count - 2].rankString;
                                     item.labNewRank.Text = detail.searchMobileKeys[i].babyOrders[count - 1].rankString;
                                     item.labTime.Text = detail.searchMobileKeys[i].babyOrders[count - 1].rankDate;
@@ -2640,7 +2650,7 @@ namespace zalvazo
                                     item.label2.ForeColor = System.Drawing.Color.Red;
                                     item.labKey.Text = detail.searchMobileKeys[i].name;
                                     item.labShopName.Text = detail.title;
-                                    item.picBabyImage.BackgroundImage = Image.FromStream(WebRequest.Create(detail.mainImage).GetResponse().GetResponseStream());
+                                    item.picBabyImage.BackgroundImage = LoadImage(detail.mainImage);
                                     item.labOldRank.Text = detail.searchMobileKeys[i].babyOrders[count - 2].rankString;
                                     item.labNewRank.Text = detail.searchMobileKeys[i].babyOrders[count - 1].rankString;
                                     item.labTime.Text = detail.searchMobileKeys[i].babyOrders[count - 1].rankDate;
@@ -2799,7 +2809,7 @@ namespace zalvazo
                         if (!string.IsNullOrEmpty(babys[i]))
                         {
                             var oldBabyDetail = LoadBabyFile.loadBabyDetail(babys[i],TaobaoServices.userInfo.UserName);
-                            var newBabyDetail = BabyHelper.getBabyInfo(oldBabyDetail.babyUrl, taobaoServices.cookie);
+                            var newBabyDetail = oldBabyDetail == null ? null : BabyHelper.getBabyInfo(oldBabyDetail.babyUrl, taobaoServices.cookie);
                             if (oldBabyDetail != null && newBabyDetail != null)
                             {
                                 bool IsChange = false;

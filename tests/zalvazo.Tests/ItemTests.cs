@@ -87,6 +87,12 @@ namespace zalvazo.Tests
             Assert.Equal(new[] { "没有找到该宝贝！" }, AddItem(main, "http://item.taobao.com/item.htm?id=999"));
             Assert.Equal(2, Panels(main).Count);
             Assert.Equal(2, LoadBabyFile.getBabys(name + "_babys.txt", name).Length);
+
+            // Two items whose fetches run at once both stay in the list.
+            Ui.Call(main, "Thread_ZhuaQuTaobaoBaseInfoData", new object[] { new[] { "520000000050", "http://item.taobao.com/item.htm?id=520000000050" } });
+            Ui.Call(main, "Thread_ZhuaQuTaobaoBaseInfoData", new object[] { new[] { "530000000003", "https://detail.tmall.com/item.htm?id=530000000003" } });
+            Ui.Pump(() => Panels(main).Count == 4);
+            Assert.Equal(new[] { "520000000002", "520000000001", "520000000050", "530000000003" }, LoadBabyFile.getBabys(name + "_babys.txt", name));
             Ui.Close(login);
         }
 
@@ -160,6 +166,10 @@ namespace zalvazo.Tests
             Assert.True(main.LocationChange);
             Ui.Call(main, "linkLabExit_LinkClicked", main, null);
             Assert.Equal(new[] { "520000000001", "520000000002" }, LoadBabyFile.getBabys(name + "_babys.txt", name));
+            // An item stored without an image.
+            BabyDetail detail = LoadBabyFile.loadBabyDetail("520000000002", name);
+            detail.mainImage = "";
+            LoadBabyFile.setFile("520000000002.txt", HttpHelper.ObjectToJson(detail), name);
 
             Assert.Null(login.SignIn(name, "secret1", false));
             main = login.ListFrmMain[0];

@@ -186,6 +186,9 @@ namespace zalvazo.Tests
             DateTime before = DateTime.Now.AddDays(-1);
             WriteKeys(main, "520000000002", Tuple.Create(Dress, new[] { Order(9, "第1页第9名", before) }, new[] { Order(2, "第1次加载，第2名", before) }));
             WriteKeys(main, "520000000050", Tuple.Create(Dress, new[] { Order(50, "第2页第6名", before) }, new[] { Order(4, "第1次加载，第4名", before) }));
+            // A listed item whose detail file is missing.
+            string name = TaobaoServices.userInfo.UserName;
+            LoadBabyFile.addBabys(name + "_babys.txt", LoadBabyFile.getBabys(name + "_babys.txt", name), "520000000099", false, name);
             frmRefreshTotalRank progress = null;
             List<string> rows = null;
 
@@ -194,7 +197,7 @@ namespace zalvazo.Tests
                 if (form is frmRefreshTotalRank)
                 {
                     progress = (frmRefreshTotalRank)form;
-                    Assert.Equal("2", progress.labBabyCount.Text);
+                    Assert.Equal("3", progress.labBabyCount.Text);
                     Assert.Equal("2", progress.labKeyCount.Text);
                     return DialogResult.None;
                 }

@@ -119,7 +119,7 @@ namespace zalvazo.Tests
             UserFolder.Use("refresher");
             string[] babys = null;
             TaobaoServices services = new TaobaoServices();
-            foreach (string id in new[] { "520000000050", "530000000003" })
+            foreach (string id in new[] { "520000000050", "530000000003", "520000000002" })
             {
                 babys = LoadBabyFile.addBabys("refresher_babys.txt", babys, id, false, "refresher");
                 Track("refresher", id);
@@ -128,6 +128,8 @@ namespace zalvazo.Tests
             services.Thread_ZhuaQuTaobaoPaiMingDataByPhone(new SearchKey { name = Dress, babyID = "520000000050" }, false);
             services.Thread_ZhuaQuTaobaoPaiMingData(new SearchKey { name = "手机壳", babyID = "530000000003" }, false);
             services.Thread_ZhuaQuTaobaoPaiMingDataByPhone(new SearchKey { name = "华为 手机壳", babyID = "530000000003" }, false);
+            // An item with a desktop keyword and no mobile keyword list.
+            services.Thread_ZhuaQuTaobaoPaiMingData(new SearchKey { name = Dress, babyID = "520000000002" }, false);
 
             services.thread_GetALLBabyAtTaoBaoData();
 
@@ -139,6 +141,7 @@ namespace zalvazo.Tests
                 Assert.Equal(detail.searchKeys[0].babyOrders[0].rankString, detail.searchKeys[0].babyOrders[1].rankString);
                 Assert.Equal(detail.searchMobileKeys[0].babyOrders[0].rankInfo, detail.searchMobileKeys[0].babyOrders[1].rankInfo);
             }
+            Assert.Equal(2, LoadBabyFile.loadBabyDetail("520000000002", "refresher").searchKeys[0].babyOrders.Count);
             Assert.Equal("100.00%", services.Progress);
         }
     }

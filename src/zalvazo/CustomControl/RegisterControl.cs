@@ -378,7 +378,10 @@ namespace zalvazo.CustomControl
             {
                 if (!IsCheckNull())
                 {
-                    ck(sender, e);
+                    if (ck != null)
+                    {
+                        ck(sender, e);
+                    }
                 }
             }
         }

@@ -344,6 +344,10 @@ namespace zalvazo.services
                                 if (existBabyDetail.searchKeys != null)
                                 {
                                     KeyCount += existBabyDetail.searchKeys.Count;
+                                    if (existBabyDetail.searchMobileKeys != null)
+                                    {
+                                        KeyCount += existBabyDetail.searchMobileKeys.Count;
+                                    }
                                 }
                             }
                         }
@@ -373,10 +377,12 @@ namespace zalvazo.services
                                     foreach (SearchKey s in existBabyDetail.searchKeys)
                                     {
                                         SearchKey m = s;
+                                        Progress1++;
                                         Thread_ZhuaQuTaobaoPaiMingData(m, true);
                                         System.Threading.Thread.Sleep(500);
+                                        Progress = ((Double)Progress1 / (Double)KeyCount).ToString("P");
                                     }
-                                    foreach (SearchKey s in existBabyDetail.searchMobileKeys)
+                                    foreach (SearchKey s in existBabyDetail.searchMobileKeys ?? new List<SearchKey>())
                                     {
                                         SearchKey m = s;
                                         Progress1++;
@@ -390,6 +396,7 @@ namespace zalvazo.services
                         }
                         catch (Exception ex)
                         {
+                            WriteLog.writeLog("刷新全部关键词排名异常！" + ex.ToString());
                         }
                     }
                 }
