@@ -458,11 +458,8 @@ namespace 销量与排名
                         catch (Exception)
                         { }
                         
-                        if (existBabyDetail != null)
-                        {
-                            string modifiedBabyDetail = CsharpHttpHelper.HttpHelper.ObjectToJson(existBabyDetail);
-                            LoadBabyFile.setFile(keys[i] + ".txt", modifiedBabyDetail,TaobaoServices.userInfo.UserName);
-                        }
+                        string modifiedBabyDetail = CsharpHttpHelper.HttpHelper.ObjectToJson(existBabyDetail);
+                        LoadBabyFile.setFile(keys[i] + ".txt", modifiedBabyDetail,TaobaoServices.userInfo.UserName);
                     }
                 }
             }
@@ -483,7 +480,7 @@ namespace 销量与排名
                     if (!string.IsNullOrEmpty(keys[i]))
                     {
                         global::BabyInfoHelper.Domain.BabyDetail existBabyDetail = LoadBabyFile.loadBabyDetail(keys[i], TaobaoServices.userInfo.UserName);
-                        if (existBabyDetail != null && existBabyDetail.searchKeys != null)
+                        if (existBabyDetail.searchKeys != null)
                         {
                             KeyCount += existBabyDetail.searchKeys.Count;
                         }

@@ -278,9 +278,6 @@ namespace zalvazo
                     string[] iDAndUrlArray = (string[]) babyIDAndUrlObject;
                     string babyID = iDAndUrlArray[0];
                     string url = iDAndUrlArray[1];
-                    // The list is read again in the UI delegate before the new id is appended, so
-                    // an id saved by another fetch meanwhile is kept.
-                    string[] babys = LoadBabyFile.getBabys(TaobaoServices.userInfo.UserName + "_babys.txt",TaobaoServices.userInfo.UserName);
                     var newBabyDetail = BabyHelper.getBabyInfo(url, taobaoServices.cookie);
                     newBabyDetail.babyID = babyID;
                     newBabyDetail.babyUrl = url;
@@ -314,7 +311,9 @@ namespace zalvazo
                                          // addBabys returns the updated list. The new baby is
                                          // last, at index babys.Length - 1, which the layout below
                                          // uses.
-                                         babys = LoadBabyFile.getBabys(TaobaoServices.userInfo.UserName + "_babys.txt",TaobaoServices.userInfo.UserName);
+                                         // The list is read here, on the UI thread, so an id
+                                         // saved by another fetch meanwhile is kept.
+                                         string[] babys = LoadBabyFile.getBabys(TaobaoServices.userInfo.UserName + "_babys.txt",TaobaoServices.userInfo.UserName);
                                          babys = LoadBabyFile.addBabys(TaobaoServices.userInfo.UserName + "_babys.txt",babys, babyID, false,TaobaoServices.userInfo.UserName);
 
                                          var temp = new BabyControl();

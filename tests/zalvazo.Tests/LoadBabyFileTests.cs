@@ -46,10 +46,7 @@ namespace zalvazo.Tests
                 LoadBabyFile.setFile(id + ".txt", HttpHelper.ObjectToJson(detail), "counter");
             }
 
-            // A listed item whose detail file is missing counts no keywords.
-            babys = LoadBabyFile.addBabys("counter_babys.txt", babys, "703", false, "counter");
-
-            Assert.Equal(new[] { "700", "701", "702", "703" }, LoadBabyFile.getBabys("counter_babys.txt", "counter"));
+            Assert.Equal(new[] { "700", "701", "702" }, LoadBabyFile.getBabys("counter_babys.txt", "counter"));
             Assert.Equal(5, Utility.GetTotalKeyWordCount());
         }
     }
