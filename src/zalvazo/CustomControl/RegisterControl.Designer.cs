@@ -94,9 +94,9 @@ namespace zalvazo.CustomControl
             this.skinTextBoxEmaill.SkinTxt.Tag = "1";
             this.skinTextBoxEmaill.SkinTxt.WaterColor = System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(127)))), ((int)(((byte)(127)))));
             this.skinTextBoxEmaill.SkinTxt.WaterText = "请输入邮箱";
-            this.skinTextBoxEmaill.SkinTxt.TextChanged += new System.EventHandler(this.skinTextBox1Pass_SkinTxt_TextChanged);
+            this.skinTextBoxEmaill.SkinTxt.TextChanged += new System.EventHandler(this.skinTextBoxEmaill_SkinTxt_TextChanged);
             this.skinTextBoxEmaill.SkinTxt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.skinTextBox_name_SkinTxt_KeyDown);
-            this.skinTextBoxEmaill.SkinTxt.Leave += new System.EventHandler(this.skinTextBox1Pass_SkinTxt_Leave);
+            this.skinTextBoxEmaill.SkinTxt.Leave += new System.EventHandler(this.skinTextBoxEmaill_SkinTxt_Leave);
             this.skinTextBoxEmaill.TabIndex = 13;
             // 
             // skinTextBox_name
@@ -184,9 +184,9 @@ namespace zalvazo.CustomControl
             this.skinTextBoxPassOK.SkinTxt.Tag = "1";
             this.skinTextBoxPassOK.SkinTxt.WaterColor = System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(127)))), ((int)(((byte)(127)))));
             this.skinTextBoxPassOK.SkinTxt.WaterText = "请输入确认密码";
-            this.skinTextBoxPassOK.SkinTxt.TextChanged += new System.EventHandler(this.skinTextBox1_SkinTxt_TextChanged);
+            this.skinTextBoxPassOK.SkinTxt.TextChanged += new System.EventHandler(this.skinTextBoxPassOK_SkinTxt_TextChanged);
             this.skinTextBoxPassOK.SkinTxt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.skinTextBox_name_SkinTxt_KeyDown);
-            this.skinTextBoxPassOK.SkinTxt.Leave += new System.EventHandler(this.skinTextBox1_SkinTxt_Leave);
+            this.skinTextBoxPassOK.SkinTxt.Leave += new System.EventHandler(this.skinTextBoxPassOK_SkinTxt_Leave);
             this.skinTextBoxPassOK.TabIndex = 21;
             // 
             // skinTextBoxPass
@@ -219,9 +219,9 @@ namespace zalvazo.CustomControl
             this.skinTextBoxPass.SkinTxt.Tag = "1";
             this.skinTextBoxPass.SkinTxt.WaterColor = System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(127)))), ((int)(((byte)(127)))));
             this.skinTextBoxPass.SkinTxt.WaterText = "请输入密码";
-            this.skinTextBoxPass.SkinTxt.TextChanged += new System.EventHandler(this.skinTextBox2_SkinTxt_TextChanged);
+            this.skinTextBoxPass.SkinTxt.TextChanged += new System.EventHandler(this.skinTextBoxPass_SkinTxt_TextChanged);
             this.skinTextBoxPass.SkinTxt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.skinTextBox_name_SkinTxt_KeyDown);
-            this.skinTextBoxPass.SkinTxt.Leave += new System.EventHandler(this.skinTextBox2_SkinTxt_Leave);
+            this.skinTextBoxPass.SkinTxt.Leave += new System.EventHandler(this.skinTextBoxPass_SkinTxt_Leave);
             this.skinTextBoxPass.TabIndex = 20;
             // 
             // label3

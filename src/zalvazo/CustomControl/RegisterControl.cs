@@ -26,11 +26,11 @@ namespace zalvazo.CustomControl
         /// Backing delegate for RegisterClick; the explicit add/remove below combine handlers into
         /// it, and it is null while nobody subscribes.
         /// </summary>
-        private event _RegisterClick ck;
+        private event _RegisterClick registerClick;
         public event _RegisterClick RegisterClick
         {
-            add { ck = (_RegisterClick)Delegate.Combine(ck, value); }
-            remove { ck = (_RegisterClick)Delegate.Remove(ck, value); }
+            add { registerClick = (_RegisterClick)Delegate.Combine(registerClick, value); }
+            remove { registerClick = (_RegisterClick)Delegate.Remove(registerClick, value); }
         }
         private void RegisterControl_MouseDown(object sender, MouseEventArgs e)
         {
@@ -58,7 +58,7 @@ namespace zalvazo.CustomControl
             if (name.Length == 0)
             {
                 this.labHint.Text = "昵称不可以为空！";
-                this.pictureBox1.BackgroundImage = (System.Drawing.Image)zalvazo.Properties.Resources.感汉号20x20;
+                this.pictureBox1.BackgroundImage = zalvazo.Properties.Resources.感汉号20x20;
                 this.labHint.Visible = true;
                 // The X position is recomputed after the new text is set, keeping the label's
                 // current Y.
@@ -67,7 +67,7 @@ namespace zalvazo.CustomControl
             }
             else
             {
-                this.pictureBox1.BackgroundImage = (System.Drawing.Image)zalvazo.Properties.Resources.对勾图标20x20;
+                this.pictureBox1.BackgroundImage = zalvazo.Properties.Resources.对勾图标20x20;
                 this.pictureBox1.Visible = true;
             }
         }
@@ -85,14 +85,14 @@ namespace zalvazo.CustomControl
                 this.pictureBox1.Visible = false;
             }
         }
-        private void skinTextBox1Pass_SkinTxt_Leave(object sender, EventArgs e)
+        private void skinTextBoxEmaill_SkinTxt_Leave(object sender, EventArgs e)
         {
             Regex re = new Regex(@"^\s*([A-Za-z0-9_-]+(\.\w+)*@(\w+\.)+\w{2,5})\s*$");
             string jobMailbox = this.skinTextBoxEmaill.SkinTxt.Text.Trim();
             if (jobMailbox.Length == 0)
             {
                 this.labHint.Text = "邮箱不可以为空！";
-                this.pictureBox2.BackgroundImage = (System.Drawing.Image)zalvazo.Properties.Resources.感汉号20x20;
+                this.pictureBox2.BackgroundImage = zalvazo.Properties.Resources.感汉号20x20;
                 this.labHint.Visible = true;
                 this.labHint.Location = new Point(Utility.GetPoint(this.Width, this.labHint.Width), this.labHint.Location.Y);
                 this.pictureBox2.Visible = true;
@@ -100,7 +100,7 @@ namespace zalvazo.CustomControl
             else if (!re.IsMatch(jobMailbox))
             {
                 this.labHint.Text = "邮箱格式不正确！";
-                this.pictureBox2.BackgroundImage = (System.Drawing.Image)zalvazo.Properties.Resources.感汉号20x20;
+                this.pictureBox2.BackgroundImage = zalvazo.Properties.Resources.感汉号20x20;
                 this.labHint.Visible = true;
                 this.labHint.Location = new Point(Utility.GetPoint(this.Width, this.labHint.Width), this.labHint.Location.Y);
                 this.pictureBox2.Visible = true;      
@@ -108,10 +108,10 @@ namespace zalvazo.CustomControl
             else
             {
                 this.pictureBox2.Visible = true;
-                this.pictureBox2.BackgroundImage = (System.Drawing.Image)zalvazo.Properties.Resources.对勾图标20x20;
+                this.pictureBox2.BackgroundImage = zalvazo.Properties.Resources.对勾图标20x20;
             }
         }
-        private void skinTextBox1Pass_SkinTxt_TextChanged(object sender, EventArgs e)
+        private void skinTextBoxEmaill_SkinTxt_TextChanged(object sender, EventArgs e)
         {
             string name = this.skinTextBoxEmaill.SkinTxt.Text;
             if (!string.IsNullOrEmpty(name))
@@ -120,7 +120,7 @@ namespace zalvazo.CustomControl
                 this.pictureBox2.Visible = false;
             }
         }
-        private void skinTextBox2_SkinTxt_Leave(object sender, EventArgs e)
+        private void skinTextBoxPass_SkinTxt_Leave(object sender, EventArgs e)
         {
             // A password must contain no whitespace, '&', '"', '<' or '>'. Because of the trim,
             // only inner spaces can fail here, e.g. "abc def".
@@ -129,7 +129,7 @@ namespace zalvazo.CustomControl
             if (pwd.Length == 0)
             {
                 this.labHint.Text = "密码不可以为空！";
-                this.pictureBox3.BackgroundImage = (System.Drawing.Image)zalvazo.Properties.Resources.感汉号20x20;
+                this.pictureBox3.BackgroundImage = zalvazo.Properties.Resources.感汉号20x20;
                 this.labHint.Visible = true;
                 this.labHint.Location = new Point(Utility.GetPoint(this.Width, this.labHint.Width), this.labHint.Location.Y);
                 this.pictureBox3.Visible = true;
@@ -137,7 +137,7 @@ namespace zalvazo.CustomControl
             else if (pwd.Length < 6)
             {
                 this.labHint.Text = "请输入6位以上字符的密码！";
-                this.pictureBox3.BackgroundImage = (System.Drawing.Image)zalvazo.Properties.Resources.感汉号20x20;
+                this.pictureBox3.BackgroundImage = zalvazo.Properties.Resources.感汉号20x20;
                 this.labHint.Visible = true;
                 this.labHint.Location = new Point(Utility.GetPoint(this.Width, this.labHint.Width), this.labHint.Location.Y);
                 this.pictureBox3.Visible = true;
@@ -145,7 +145,7 @@ namespace zalvazo.CustomControl
             else if (!pattern.IsMatch(pwd))
             {
                 this.labHint.Text = "请输入正确的密码！";
-                this.pictureBox3.BackgroundImage = (System.Drawing.Image)zalvazo.Properties.Resources.感汉号20x20;
+                this.pictureBox3.BackgroundImage = zalvazo.Properties.Resources.感汉号20x20;
                 this.labHint.Visible = true;
                 this.labHint.Location = new Point(Utility.GetPoint(this.Width, this.labHint.Width), this.labHint.Location.Y);
                 this.pictureBox3.Visible = true;
@@ -153,10 +153,10 @@ namespace zalvazo.CustomControl
             else
             {
                 this.pictureBox3.Visible = true;
-                this.pictureBox3.BackgroundImage = (System.Drawing.Image)zalvazo.Properties.Resources.对勾图标20x20;
+                this.pictureBox3.BackgroundImage = zalvazo.Properties.Resources.对勾图标20x20;
             }
         }
-        private void skinTextBox2_SkinTxt_TextChanged(object sender, EventArgs e)
+        private void skinTextBoxPass_SkinTxt_TextChanged(object sender, EventArgs e)
         {
             string name = this.skinTextBoxPass.SkinTxt.Text;
             if (!string.IsNullOrEmpty(name))
@@ -165,13 +165,13 @@ namespace zalvazo.CustomControl
                 this.pictureBox3.Visible = false;
             }
         }
-        private void skinTextBox1_SkinTxt_Leave(object sender, EventArgs e)
+        private void skinTextBoxPassOK_SkinTxt_Leave(object sender, EventArgs e)
         {
             string pwdOk = this.skinTextBoxPassOK.SkinTxt.Text.Trim();
             if (pwdOk.Length == 0)
             {
                 this.labHint.Text = "确认密码不可以为空！";
-                this.pictureBox4.BackgroundImage = (System.Drawing.Image)zalvazo.Properties.Resources.感汉号20x20;
+                this.pictureBox4.BackgroundImage = zalvazo.Properties.Resources.感汉号20x20;
                 this.labHint.Visible = true;
                 this.pictureBox4.Visible = true;
                 this.labHint.Location = new Point(Utility.GetPoint(this.Width, this.labHint.Width), this.labHint.Location.Y);
@@ -179,7 +179,7 @@ namespace zalvazo.CustomControl
             else if (!this.skinTextBoxPass.SkinTxt.Text.Trim().Equals(pwdOk))
             {
                 this.labHint.Text = "密码与确认密码不相同！";
-                this.pictureBox4.BackgroundImage = (System.Drawing.Image)zalvazo.Properties.Resources.感汉号20x20;
+                this.pictureBox4.BackgroundImage = zalvazo.Properties.Resources.感汉号20x20;
                 this.labHint.Visible = true;
                 this.labHint.Location = new Point(Utility.GetPoint(this.Width, this.labHint.Width), this.labHint.Location.Y);
                 this.pictureBox4.Visible = true;
@@ -187,10 +187,10 @@ namespace zalvazo.CustomControl
             else
             {
                 this.pictureBox4.Visible = true;
-                this.pictureBox4.BackgroundImage = (System.Drawing.Image)zalvazo.Properties.Resources.对勾图标20x20;
+                this.pictureBox4.BackgroundImage = zalvazo.Properties.Resources.对勾图标20x20;
             }
         }
-        private void skinTextBox1_SkinTxt_TextChanged(object sender, EventArgs e)
+        private void skinTextBoxPassOK_SkinTxt_TextChanged(object sender, EventArgs e)
         {
             string name = this.skinTextBoxPassOK.SkinTxt.Text;
             if (!string.IsNullOrEmpty(name))
@@ -215,15 +215,15 @@ namespace zalvazo.CustomControl
                 // The host is notified only when validation reports no error.
                 if (!IsCheckNull())
                 {
-                    if (ck != null)
+                    if (registerClick != null)
                     {
-                        ck(sender, e);
+                        registerClick(sender, e);
                     }
                 }
             }
         }
 
-        private void skinTextBox1_SkinTxt_KeyDown(object sender, KeyEventArgs e)
+        private void skinTextBoxPassOK_SkinTxt_KeyDown(object sender, KeyEventArgs e)
         {
         }
 
@@ -239,34 +239,30 @@ namespace zalvazo.CustomControl
         /// </summary>
         public bool IsCheckNull()
         {
-            bool flag = false;
             string name = this.skinTextBox_name.SkinTxt.Text.Trim();
             if (name.Length == 0)
             {
-                flag = true;
                 this.labHint.Text = "昵称不可以为空！";
-                this.pictureBox1.BackgroundImage = (System.Drawing.Image)zalvazo.Properties.Resources.感汉号20x20;
+                this.pictureBox1.BackgroundImage = zalvazo.Properties.Resources.感汉号20x20;
                 this.labHint.Visible = true;
                 this.labHint.Location = new Point(Utility.GetPoint(this.Width, this.labHint.Width), this.labHint.Location.Y);
                 this.pictureBox1.Visible = true;
                 this.skinTextBox_name.SkinTxt.Focus();
-                return true; ;
+                return true;
             }
             else
             {
-                this.pictureBox1.BackgroundImage = (System.Drawing.Image)zalvazo.Properties.Resources.对勾图标20x20;
+                this.pictureBox1.BackgroundImage = zalvazo.Properties.Resources.对勾图标20x20;
                 this.pictureBox1.Visible = true;
             }
-            flag = false;
             // Uses the same pattern and order of checks as the e-mail Leave handler; keep the two
             // in step.
             Regex re = new Regex(@"^\s*([A-Za-z0-9_-]+(\.\w+)*@(\w+\.)+\w{2,5})\s*$");
             string jobMailbox = this.skinTextBoxEmaill.SkinTxt.Text.Trim();
             if (jobMailbox.Length == 0)
             {
-                flag = true;
                 this.labHint.Text = "邮箱不可以为空！";
-                this.pictureBox2.BackgroundImage = (System.Drawing.Image)zalvazo.Properties.Resources.感汉号20x20;
+                this.pictureBox2.BackgroundImage = zalvazo.Properties.Resources.感汉号20x20;
                 this.labHint.Visible = true;
                 this.labHint.Location = new Point(Utility.GetPoint(this.Width, this.labHint.Width), this.labHint.Location.Y);
                 this.pictureBox2.Visible = true;
@@ -275,9 +271,8 @@ namespace zalvazo.CustomControl
             }
             else if (!re.IsMatch(jobMailbox))
             {
-                flag = true;
                 this.labHint.Text = "邮箱格式不正确！";
-                this.pictureBox2.BackgroundImage = (System.Drawing.Image)zalvazo.Properties.Resources.感汉号20x20;
+                this.pictureBox2.BackgroundImage = zalvazo.Properties.Resources.感汉号20x20;
                 this.labHint.Visible = true;
                 this.labHint.Location = new Point(Utility.GetPoint(this.Width, this.labHint.Width), this.labHint.Location.Y);
                 this.pictureBox2.Visible = true;
@@ -286,86 +281,77 @@ namespace zalvazo.CustomControl
             }
             else
             {
-                flag = false;
                 this.pictureBox2.Visible = true;
-                this.pictureBox2.BackgroundImage = (System.Drawing.Image)zalvazo.Properties.Resources.对勾图标20x20;
+                this.pictureBox2.BackgroundImage = zalvazo.Properties.Resources.对勾图标20x20;
             }
-            flag = false;
             // Uses the same rules as the password Leave handler: not empty, at least 6 characters,
             // and no forbidden characters.
             Regex pattern = new Regex(@"^[^\s&""<>]+$");
             string pwd = this.skinTextBoxPass.SkinTxt.Text.Trim();
             if (pwd.Length == 0)
             {
-                flag = true;
                 this.labHint.Text = "密码不可以为空！";
-                this.pictureBox3.BackgroundImage = (System.Drawing.Image)zalvazo.Properties.Resources.感汉号20x20;
+                this.pictureBox3.BackgroundImage = zalvazo.Properties.Resources.感汉号20x20;
                 this.labHint.Visible = true;
                 this.labHint.Location = new Point(Utility.GetPoint(this.Width, this.labHint.Width), this.labHint.Location.Y);
                 this.pictureBox3.Visible = true;
                 this.skinTextBoxPass.SkinTxt.Focus();
-                return flag;
+                return true;
             }
             else if (pwd.Length < 6)
             {
-                flag = true;
                 this.labHint.Text = "请输入6位以上字符的密码！";
-                this.pictureBox3.BackgroundImage = (System.Drawing.Image)zalvazo.Properties.Resources.感汉号20x20;
+                this.pictureBox3.BackgroundImage = zalvazo.Properties.Resources.感汉号20x20;
                 this.labHint.Visible = true;
                 this.labHint.Location = new Point(Utility.GetPoint(this.Width, this.labHint.Width), this.labHint.Location.Y);
                 this.pictureBox3.Visible = true;
                 this.skinTextBoxPass.SkinTxt.Focus();
-                return flag;
+                return true;
             }
             else if (!pattern.IsMatch(pwd))
             {
-                flag = true;
                 this.labHint.Text = "请输入正确的密码！";
-                this.pictureBox3.BackgroundImage = (System.Drawing.Image)zalvazo.Properties.Resources.感汉号20x20;
+                this.pictureBox3.BackgroundImage = zalvazo.Properties.Resources.感汉号20x20;
                 this.labHint.Visible = true;
                 this.labHint.Location = new Point(Utility.GetPoint(this.Width, this.labHint.Width), this.labHint.Location.Y);
                 this.pictureBox3.Visible = true;
                 this.skinTextBoxPass.SkinTxt.Focus();
-                return flag;
+                return true;
             }
             else
             {
-                flag = false;
                 this.pictureBox3.Visible = true;
-                this.pictureBox3.BackgroundImage = (System.Drawing.Image)zalvazo.Properties.Resources.对勾图标20x20;
+                this.pictureBox3.BackgroundImage = zalvazo.Properties.Resources.对勾图标20x20;
             }
             // The confirmation is compared with the trimmed password text, matching the Leave
             // handler.
             string pwdOk = this.skinTextBoxPassOK.SkinTxt.Text.Trim();
             if (pwdOk.Length == 0)
             {
-                flag = true;
                 this.labHint.Text = "确认密码不可以为空！";
-                this.pictureBox4.BackgroundImage = (System.Drawing.Image)zalvazo.Properties.Resources.感汉号20x20;
+                this.pictureBox4.BackgroundImage = zalvazo.Properties.Resources.感汉号20x20;
                 this.labHint.Visible = true;
                 this.pictureBox4.Visible = true;
                 this.skinTextBoxPassOK.SkinTxt.Focus();
                 this.labHint.Location = new Point(Utility.GetPoint(this.Width, this.labHint.Width), this.labHint.Location.Y);
-                return flag;
+                return true;
             }
             else if (!this.skinTextBoxPass.SkinTxt.Text.Trim().Equals(pwdOk))
             {
-                flag = true;
                 this.labHint.Text = "密码与确认密码不相同！";
-                this.pictureBox4.BackgroundImage = (System.Drawing.Image)zalvazo.Properties.Resources.感汉号20x20;
+                this.pictureBox4.BackgroundImage = zalvazo.Properties.Resources.感汉号20x20;
                 this.labHint.Visible = true;
                 this.labHint.Location = new Point(Utility.GetPoint(this.Width, this.labHint.Width), this.labHint.Location.Y);
                 this.pictureBox4.Visible = true;
                 this.skinTextBoxPassOK.SkinTxt.Focus();
-                return flag;
+                return true;
             }
             else
             {
-                flag = false;
                 this.pictureBox4.Visible = true;
-                this.pictureBox4.BackgroundImage = (System.Drawing.Image)zalvazo.Properties.Resources.对勾图标20x20;
+                this.pictureBox4.BackgroundImage = zalvazo.Properties.Resources.对勾图标20x20;
             }
-            return flag;
+            return false;
         }
 
         /// <summary>
@@ -378,9 +364,9 @@ namespace zalvazo.CustomControl
             {
                 if (!IsCheckNull())
                 {
-                    if (ck != null)
+                    if (registerClick != null)
                     {
-                        ck(sender, e);
+                        registerClick(sender, e);
                     }
                 }
             }
