@@ -23,6 +23,8 @@ namespace zalvazo
 {
     public partial class frmprirolinMain : Form
     {
+        private LinkLabel linklablePay;
+
         private void linklablePay_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             Process.Start(GetPeyLink());
