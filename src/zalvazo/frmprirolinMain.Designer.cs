@@ -1109,7 +1109,7 @@ namespace zalvazo
             this.skinTextBox_Pay.SkinTxt.Tag = "1";
             this.skinTextBox_Pay.SkinTxt.WaterColor = System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(127)))), ((int)(((byte)(127)))));
             this.skinTextBox_Pay.SkinTxt.WaterText = "价格";
-            this.skinTextBox_Pay.SkinTxt.TextChanged += new System.EventHandler(this.skinTextBox_name_SkinTxt_TextChanged);
+            this.skinTextBox_Pay.SkinTxt.TextChanged += new System.EventHandler(this.skinTextBox_Pay_SkinTxt_TextChanged);
             this.skinTextBox_Pay.TabIndex = 70;
             // 
             // labPayFoment

@@ -2992,15 +2992,15 @@ namespace zalvazo
         /// "12.50" into "12.5". An empty box clears the threshold; invalid text shows the format
         /// hint and saves nothing.
         /// </summary>
-        private void skinTextBox_name_SkinTxt_TextChanged(object sender, EventArgs e)
+        private void skinTextBox_Pay_SkinTxt_TextChanged(object sender, EventArgs e)
         {
             string s = skinTextBox_Pay.SkinTxt.Text;
             try
             {
                 if (!string.IsNullOrEmpty(s))
                 {
-                    float prcie = float.Parse(s);
-                    UserSetBabyPrice(prcie.ToString());
+                    float price = float.Parse(s);
+                    UserSetBabyPrice(price.ToString());
                 }
                 else
                 {

@@ -45,7 +45,7 @@ namespace zalvazo.services
                 string MyPrice = "";
 
                 int ranking = 0;
-                bool isExceptionKey=false;
+                bool isFound=false;
 
                 for (int i = 1; i <= 12; i++)
                 {
@@ -88,11 +88,11 @@ namespace zalvazo.services
                         order.rankDate = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                         babyOrders.Add(order);
                         searchKey.babyOrders = babyOrders;
-                        isExceptionKey = true;
+                        isFound = true;
 
                     }
 
-                    if (isExceptionKey)
+                    if (isFound)
                     {
                         break;
                     }
@@ -100,7 +100,7 @@ namespace zalvazo.services
 
 
                 //设置异常关键词
-                if (!isExceptionKey)
+                if (!isFound)
                 {
                     List<BabyOrder> babyOrders = searchKey.babyOrders;
                     if (babyOrders == null)
