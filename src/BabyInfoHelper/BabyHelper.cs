@@ -46,7 +46,7 @@ namespace BabyInfoHelper
                     // A null or empty username never matches and is always appended.
                     if (!String.IsNullOrEmpty(xiaoHaoInfo.username) && xiaoHaoInfo.username.Equals(user[0]))
                     {
-                        iniUtil.Writue("XiaoHaoList", "ItemXiaoHao" + i, xiaoHaoInfo.username + "|" + Application.StartupPath + "\\" + xiaoHaoInfo.username + ".png");
+                        iniUtil.WriteValue("XiaoHaoList", "ItemXiaoHao" + i, xiaoHaoInfo.username + "|" + Application.StartupPath + "\\" + xiaoHaoInfo.username + ".png");
                         isUpdate = true;
                     }
                 }
@@ -58,8 +58,8 @@ namespace BabyInfoHelper
             if (!isUpdate)
             {
                 int xiaohaoCount = int.Parse(count); 
-                iniUtil.Writue("XiaoHaoList", "ItemXiaoHao" + xiaohaoCount, xiaoHaoInfo.username + "|" + Application.StartupPath + "\\" + xiaoHaoInfo.username + ".png");
-                iniUtil.Writue("XiaoHaoList", "XiaoHaoCount", (xiaohaoCount + 1) + "");
+                iniUtil.WriteValue("XiaoHaoList", "ItemXiaoHao" + xiaohaoCount, xiaoHaoInfo.username + "|" + Application.StartupPath + "\\" + xiaoHaoInfo.username + ".png");
+                iniUtil.WriteValue("XiaoHaoList", "XiaoHaoCount", (xiaohaoCount + 1) + "");
             }
 
         }
@@ -268,7 +268,6 @@ namespace BabyInfoHelper
             }
             catch (Exception e)
             {
-                string er = e.Message.ToString();
                 LogHelper.WriteError("根据url获取宝贝信息", e.ToString());
             }
 
@@ -466,9 +465,9 @@ namespace BabyInfoHelper
                         // Without a "def" entry, the price is the lowest value across all SKU
                         // entries and their promotions. For example, list prices 99 and 109 with
                         // promotions 79 and 89 give 79.
-                        if ((object)jsonObj["defaultModel"][("itemPriceResultDO")][("priceInfo")][("def")] == null)
+                        if (jsonObj["defaultModel"]["itemPriceResultDO"]["priceInfo"]["def"] == null)
                         {
-                            List<JToken> tokens = jsonObj["defaultModel"][("itemPriceResultDO")][("priceInfo")].ToList();
+                            List<JToken> tokens = jsonObj["defaultModel"]["itemPriceResultDO"]["priceInfo"].ToList();
                             // -1 marks "no price yet". If priceInfo has no entries, "-1" is
                             // stored.
                             double price = -1;
@@ -479,7 +478,7 @@ namespace BabyInfoHelper
                                 // Each SKU value is re-serialized and parsed again so it can be
                                 // indexed as a JObject.
                                 JObject jsonself = JObject.Parse(jsonJB);
-                                if ((object)jsonself["promotionList"] == null)
+                                if (jsonself["promotionList"] == null)
                                 {
                                     double tempPrice = (double)jsonself["price"];
                                     if (price < 0 || price > tempPrice)
@@ -508,15 +507,15 @@ namespace BabyInfoHelper
                         }
                         else
                         {
-                            if ((object)jsonObj["defaultModel"][("itemPriceResultDO")][("priceInfo")][("def")][("promotionList")] == null)
+                            if (jsonObj["defaultModel"]["itemPriceResultDO"]["priceInfo"]["def"]["promotionList"] == null)
                             {
-                                babyDetail.price = jsonObj["defaultModel"][("itemPriceResultDO")][("priceInfo")][("def")][("price")].ToString();
+                                babyDetail.price = jsonObj["defaultModel"]["itemPriceResultDO"]["priceInfo"]["def"]["price"].ToString();
                             }
                             else
                             {
                                 // With a "def" entry, the first promotion's price wins over the
                                 // list price.
-                                babyDetail.price = jsonObj["defaultModel"][("itemPriceResultDO")][("priceInfo")][("def")][("promotionList")][(0)]["price"].ToString();
+                                babyDetail.price = jsonObj["defaultModel"]["itemPriceResultDO"]["priceInfo"]["def"]["promotionList"][0]["price"].ToString();
                             }
                         }
                     }
@@ -527,7 +526,7 @@ namespace BabyInfoHelper
                     }
                     try
                     {
-                        babyDetail.stock = int.Parse(jsonObj["defaultModel"][("inventoryDO")][("totalQuantity")].ToString());
+                        babyDetail.stock = int.Parse(jsonObj["defaultModel"]["inventoryDO"]["totalQuantity"].ToString());
                     }
                     catch (Exception e)
                     {
@@ -536,7 +535,7 @@ namespace BabyInfoHelper
                     }
                     try
                     {
-                        babyDetail.quanity = int.Parse(jsonObj["defaultModel"][("sellCountDO")][("sellCount")].ToString());
+                        babyDetail.quanity = int.Parse(jsonObj["defaultModel"]["sellCountDO"]["sellCount"].ToString());
                     }
                     catch (Exception e)
                     {
@@ -589,7 +588,6 @@ namespace BabyInfoHelper
             }
             catch (Exception e)
             {
-                string t = e.Message.ToString();
                 LogHelper.WriteError("获取天猫详情中收藏量", e.ToString());
             }
         }
@@ -615,9 +613,9 @@ namespace BabyInfoHelper
                     promoDataHtml = promoDataHtml.Replace(")", "");
                     JObject obj = JObject.Parse(promoDataHtml); 
 
-                    if ((object)obj["dsr"][("rateTotal")] != null)
+                    if (obj["dsr"]["rateTotal"] != null)
                     {
-                        babyDetail.rate = (int)obj["dsr"][("rateTotal")];
+                        babyDetail.rate = (int)obj["dsr"]["rateTotal"];
                     }
 
                 }
@@ -625,7 +623,7 @@ namespace BabyInfoHelper
             catch (Exception e)
             {
 
-                Console.WriteLine(e.Message.ToString());
+                Console.WriteLine(e.Message);
                 LogHelper.WriteError("获取天猫详情中评论", e.ToString());
             }
         }
@@ -708,7 +706,7 @@ namespace BabyInfoHelper
             }
             catch (Exception e)
             {
-                Console.WriteLine(e.Message.ToString());
+                Console.WriteLine(e.Message);
             }
             return babyDetail;
         }

@@ -19,7 +19,7 @@ namespace UtilsHelper
             return i < 0 ? "" : lines[i].Substring(lines[i].IndexOf('=') + 1);
         }
 
-        public void Writue(string section, string key, string value)
+        public void WriteValue(string section, string key, string value)
         {
             List<string> lines = ReadLines();
             int i = FindKey(lines, section, key);
