@@ -70,7 +70,6 @@ namespace BabyInfoHelper
         public static string GetBabyOrderByPhone(string searchkeystr, string babyID, BabyInfoHelper.Domain.SearchKey.Sort sort, string cookie, int pageIndex)
         {
             string url = "http://s.m.taobao.com/search?event_submit_do_new_search_auction=1&_input_charset=utf-8&topSearch=1&atype=b&searchfrom=1&action=home%3Aredirect_app_action&from=1&q=" + 销量与排名.BabyInfoHelper.Domain.TaoBaoHelper.UrlEncode(searchkeystr) + "&sst=1&n=20&buying=buyitnow&m=api4h5&abtest=8&wlsort=8&page=" + pageIndex;
-            string html = "";
             string xhtml = url;
             // For any other sort value, the default url above is sent.
             if (Convert.ToInt32(sort) == 0)
@@ -81,8 +80,7 @@ namespace BabyInfoHelper
             {
                 xhtml = "http://s.m.taobao.com/search?event_submit_do_new_search_auction=1&_input_charset=utf-8&topSearch=1&atype=b&searchfrom=1&action=home%3Aredirect_app_action&from=1&q=" + 销量与排名.BabyInfoHelper.Domain.TaoBaoHelper.UrlEncode(searchkeystr) + "&sst=1&n=20&buying=buyitnow&m=api4h5&abtest=9&wlsort=9&style=list&closeModues=nav%2Cselecthot%2Conesearch&sort=_sale&page=" + pageIndex;
             }
-            html = getHtmlMoblie(null, xhtml, "http://s.m.taobao.com/h5?search-btn=&event_submit_do_new_search_auction=1&_input_charset=utf-8&topSearch=1&atype=b&searchfrom=1&action=home%3Aredirect_app_action&from=1");
-            return html;
+            return getHtmlMoblie(null, xhtml, "http://s.m.taobao.com/h5?search-btn=&event_submit_do_new_search_auction=1&_input_charset=utf-8&topSearch=1&atype=b&searchfrom=1&action=home%3Aredirect_app_action&from=1");
         }
         /// <summary>
         /// Pages through desktop search results until babyID is found, and returns its rank, price

@@ -8,9 +8,7 @@ namespace UtilsHelper
 
         public static DateTime UnixToDateTime(long d)
         {
-            DateTime dateTime = DateTime.MinValue;
-            dateTime = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(1970, 1, 1)).AddSeconds(d);
-            return dateTime;
+            return TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(1970, 1, 1)).AddSeconds(d);
         }
 
         public static long GetUnixTick(string input, string pattern)
