@@ -288,7 +288,7 @@ namespace 销量与排名
                     string line;
                     while ((line = sr.ReadLine()) != null)
                     {
-                        ret += line.ToString();
+                        ret += line;
                     }
                     sr.Close();
                 }
@@ -373,8 +373,7 @@ namespace 销量与排名
         /// <returns></returns>
         public static int GetPoint(int Totalsize, int length)
         {
-            int dvalue = Totalsize - length;
-            return dvalue / 2;
+            return (Totalsize - length) / 2;
         }
 
         /// <summary>

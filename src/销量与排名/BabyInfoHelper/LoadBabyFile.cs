@@ -18,14 +18,13 @@ namespace 销量与排名.BabyInfoHelper
         /// Gets the month and day.
         /// </summary>
         /// <returns>System.String.</returns>
-        public static string GetMouthOrDay()
+        public static string GetMonthAndDay()
         {
             // Builds a month-day suffix with no year and no zero padding: 5 March gives "-3-5" and
             // 25 December gives "-12-25".
             int month = System.DateTime.Now.Month;
             int day = System.DateTime.Now.Day;
-            string yyyymmDD = "-" + month + "-" + day;
-            return yyyymmDD;
+            return "-" + month + "-" + day;
         }
 
         /// <summary>
@@ -58,16 +57,16 @@ namespace 销量与排名.BabyInfoHelper
         /// <summary>
         /// 加载用户设置.
         /// </summary>
-        /// <param name="babyID">The baby identifier.</param>
+        /// <param name="userName">Name of the user.</param>
         /// <returns>SettingHelper.</returns>
-        public static SettingHelper loadUserSetting(string babyID)
+        public static SettingHelper loadUserSetting(string userName)
         {
             SettingHelper userSetting = null;
             try
             {
-                // babyID is passed as both the file stem and the userName, so this reads
-                // babyID.txt inside the folder for babyID.
-                string strJson = getFile(babyID + ".txt", babyID);
+                // userName is both the file stem and the folder, so this reads userName.txt
+                // inside the folder for userName.
+                string strJson = getFile(userName + ".txt", userName);
                 userSetting = (SettingHelper)CsharpHttpHelper.HttpHelper.JsonToObject<SettingHelper>(strJson);
             }
             catch (System.IO.IOException e)
@@ -79,11 +78,11 @@ namespace 销量与排名.BabyInfoHelper
         }
 
         /// <summary>
-        /// Ges the user identifier list.
+        /// Gets the user identifier list.
         /// </summary>
         /// <param name="fileName">Name of the file.</param>
         /// <returns>List&lt;System.String&gt;.</returns>
-        public static System.Collections.Generic.List<string> GeUserIdList(string fileName)
+        public static System.Collections.Generic.List<string> GetUserIdList(string fileName)
         {
             System.Collections.Generic.List<string> strList = null;
             try
@@ -303,8 +302,8 @@ namespace 销量与排名.BabyInfoHelper
         /// 设置文件.
         /// </summary>
         /// <param name="fileName">Name of the file.</param>
-        /// <param name="connect">The connect.</param>
-        public static void setFile(string fileName, string connect)
+        /// <param name="content">The content.</param>
+        public static void setFile(string fileName, string content)
         {
             string savePath = Utility.getPersonalPath() + "\\" + fileName;
             if (!System.IO.Directory.Exists(Utility.getPersonalPath()))
@@ -321,7 +320,7 @@ namespace 销量与排名.BabyInfoHelper
             // skip it.
             System.IO.StreamWriter sw = new System.IO.StreamWriter(fs, System.Text.Encoding.UTF8);
 
-            sw.Write(connect);
+            sw.Write(content);
             // Closing the writer first flushes its buffer into the stream. Closing only the stream
             // would lose the unflushed text.
             sw.Close();
@@ -332,9 +331,9 @@ namespace 销量与排名.BabyInfoHelper
         /// Sets the file.
         /// </summary>
         /// <param name="fileName">Name of the file.</param>
-        /// <param name="connect">The connect.</param>
+        /// <param name="content">The content.</param>
         /// <param name="userName">Name of the user.</param>
-        public static void setFile(string fileName, string connect, string userName)
+        public static void setFile(string fileName, string content, string userName)
         {
             string savePath = Utility.getPersonalPath(userName) + "\\" + fileName;
             if (!System.IO.Directory.Exists(Utility.getPersonalPath(userName)))
@@ -345,7 +344,7 @@ namespace 销量与排名.BabyInfoHelper
             System.IO.FileStream fs = new System.IO.FileStream(savePath, System.IO.FileMode.Create);
             System.IO.StreamWriter sw = new System.IO.StreamWriter(fs, System.Text.Encoding.UTF8);
 
-            sw.Write(connect);
+            sw.Write(content);
             sw.Close();
             fs.Close();
         }
@@ -358,7 +357,7 @@ namespace 销量与排名.BabyInfoHelper
         public static string getFile(string fileName)
         {
             string savePath = Utility.getPersonalPath() + "\\" + fileName;
-            string connect = "";
+            string content = "";
 
             try
             {
@@ -372,7 +371,7 @@ namespace 销量与排名.BabyInfoHelper
                     // "ab".
                     while ((loadSettingStr = sr.ReadLine()) != null)
                     {
-                        connect += loadSettingStr.ToString();
+                        content += loadSettingStr;
                     }
 
                     sr.Close();
@@ -383,7 +382,7 @@ namespace 销量与排名.BabyInfoHelper
                 System.Console.WriteLine(e.ToString());
             }
 
-            return connect;
+            return content;
         }
 
         /// <summary>
@@ -395,7 +394,7 @@ namespace 销量与排名.BabyInfoHelper
         public static string getFile(string fileName, string userName)
         {
             string savePath = Utility.getPersonalPath(userName) + "\\" + fileName;
-            string connect = "";
+            string content = "";
 
             try
             {
@@ -407,7 +406,7 @@ namespace 销量与排名.BabyInfoHelper
                     string loadSettingStr;
                     while ((loadSettingStr = sr.ReadLine()) != null)
                     {
-                        connect += loadSettingStr.ToString();
+                        content += loadSettingStr;
                     }
 
                     sr.Close();
@@ -418,7 +417,7 @@ namespace 销量与排名.BabyInfoHelper
                 System.Console.WriteLine(e.ToString());
             }
 
-            return connect;
+            return content;
         }
     }
 }

@@ -26,7 +26,7 @@ namespace 销量与排名.BabyInfoHelper.Domain
                 sb.Append(@"%" + byStr[i].ToString("x2"));
             }
 
-            return (sb.ToString());
+            return sb.ToString();
         }
 
         /// <summary>
