@@ -1,13 +1,10 @@
 namespace Ivony.Data
 {
   /// <summary>
-  /// new hides the untyped CreatePaging; implementers must provide both overloads.
+  /// Builds a paging view over this source using the given page size.
   /// </summary>
-  public interface IPagingDataSource<T> : IPagingDataSource
+  public interface IPagingDataSource
   {
-
-    new IPagingData<T> CreatePaging( int pageSize );
-
+    IPagingData CreatePaging( int pageSize );
   }
-
 }
