@@ -234,14 +234,14 @@ namespace zalvazo
                         }
 
                         // The worker reads id and url by position.
-                        var obj = new string[] {frm.babyID, frm.url};
+                        var babyIDAndUrl = new string[] {frm.babyID, frm.url};
                         labThreadLoadBaby.Visible = true;
                         var t = new Thread(Thread_ZhuaQuTaobaoBaseInfoData);
                         // The worker never touches controls directly; all UI work goes through
                         // BeginInvoke. As a background thread it does not keep the process alive.
                         t.SetApartmentState(ApartmentState.MTA);
                         t.IsBackground = true;
-                        t.Start(obj);
+                        t.Start(babyIDAndUrl);
                     }
                 }
             }
